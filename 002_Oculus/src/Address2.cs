@@ -1,0 +1,9 @@
+/// <summary>
+/// Three readonly strings; any of them stays null if never assigned.
+/// </summary>
+public class Address2
+{
+	public readonly string Street; // 0x10
+	public readonly string City; // 0x18
+	public readonly string PostalCode; // 0x20
+}

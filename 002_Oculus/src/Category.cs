@@ -1,0 +1,11 @@
+public enum Category
+{
+	/// <summary>
+	/// Zero is the default, so an unset Category field reads Required.
+	/// </summary>
+	Required = 0,
+	High = 1,
+	Medium = 2,
+	Low = 3,
+	Unknown = 4
+}

@@ -1,0 +1,7 @@
+public class MessageTarget
+{
+	/// <summary>
+	/// IsOpen defaults to false unless a constructor sets it.
+	/// </summary>
+	public readonly bool IsOpen; // 0x10
+}

@@ -1,0 +1,25 @@
+using System;
+
+public class MetricRecord
+{
+	public readonly SourceType Kind; // 0x10
+	public readonly string Name; // 0x18
+	public readonly DateTime StartTime; // 0x20
+	public readonly ulong Id; // 0x28
+	public readonly FourthResult Primary; // 0x30
+	/// <summary>
+	/// Obsolete; every reference to it compiles with a warning.
+	/// </summary>
+	[Obsolete]
+	public readonly FourthResult Legacy; // 0x38
+	public readonly Thumbnail Limits; // 0x40
+	public readonly FourthResult Secondary; // 0x48
+	/// <summary>
+	/// Also obsolete, unlike Primary and Secondary of the same type.
+	/// </summary>
+	[Obsolete]
+	public readonly FourthResult Archived; // 0x50
+	public readonly DateTime EndTime; // 0x58
+	public readonly string Note; // 0x60
+	public readonly EntryOptions Options; // 0x68
+}

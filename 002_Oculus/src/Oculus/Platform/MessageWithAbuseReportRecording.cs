@@ -1,0 +1,21 @@
+using System;
+using Oculus.Platform.Models;
+using UnityEngine;
+
+namespace Oculus.Platform
+{
+  public class MessageWithAbuseReportRecording : Message<AbuseReportRecording>
+  {
+    public MessageWithAbuseReportRecording(IntPtr c) : base(c)
+    {
+    }
+
+    /// <summary>
+    /// Overrides the base getter so a plain Message reference yields this recording.
+    /// </summary>
+    public override AbuseReportRecording GetAbuseReportRecording() {
+      return this.Data;
+    }
+
+  }
+}

@@ -1,0 +1,21 @@
+using System;
+using Oculus.Platform.Models;
+using UnityEngine;
+
+namespace Oculus.Platform
+{
+  public class MessageWithAssetDetails : Message<AssetDetails>
+  {
+    public MessageWithAssetDetails(IntPtr c) : base(c)
+    {
+    }
+
+    /// <summary>
+    /// Overrides the Message getter, exposing Data as a single AssetDetails value.
+    /// </summary>
+    public override AssetDetails GetAssetDetails() {
+      return this.Data;
+    }
+
+  }
+}

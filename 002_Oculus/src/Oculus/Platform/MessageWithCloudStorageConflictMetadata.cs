@@ -1,0 +1,22 @@
+using Oculus.Platform.Models;
+using System;
+
+namespace Oculus.Platform
+{
+  /// <summary>
+  /// Wraps a native reply handle whose payload describes a cloud-save conflict between local and
+  /// remote copies.
+  /// </summary>
+  public class MessageWithCloudStorageConflictMetadata : Message<CloudStorageConflictMetadata>
+  {
+    public MessageWithCloudStorageConflictMetadata(IntPtr c_message) : base(c_message)
+    {
+    }
+
+    public CloudStorageConflictMetadata GetCloudStorageConflictMetadata()
+    {
+      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageConflictMetadata);
+      return result;
+    }
+  }
+}

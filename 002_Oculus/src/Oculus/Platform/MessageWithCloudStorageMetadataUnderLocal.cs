@@ -1,0 +1,22 @@
+using Oculus.Platform.Models;
+using System;
+
+namespace Oculus.Platform
+{
+  /// <summary>
+  /// Wrapper for a reply carrying one save's metadata; the payload type matches the generic
+  /// argument.
+  /// </summary>
+  public class MessageWithCloudStorageMetadataUnderLocal : Message<CloudStorageMetadata>
+  {
+    public MessageWithCloudStorageMetadataUnderLocal(IntPtr c_message) : base(c_message)
+    {
+    }
+
+    public CloudStorageMetadata GetCloudStorageMetadata()
+    {
+      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageMetadata);
+      return result;
+    }
+  }
+}

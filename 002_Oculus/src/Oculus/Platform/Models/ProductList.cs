@@ -1,0 +1,33 @@
+namespace Oculus.Platform.Models
+{
+    using System;
+    using UnhollowerBaseLib;
+
+    /// <summary>
+    /// Typed list of Product. It declares no fields of its own, so its items are reached through
+    /// the base DeserializableList.
+    /// </summary>
+    public class ProductList : DeserializableList<Product>
+    {
+        static ProductList()
+        {
+            // Only the class pointer is registered here, since this type adds no native fields to
+            // resolve.
+            Il2CppClassPointerStore<ProductList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform.Models", "ProductList");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProductList>.NativeClassPtr);
+        }
+
+        public ProductList(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ProductList>.NativeClassPtr));
+            }
+        }
+    }
+}

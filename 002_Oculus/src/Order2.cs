@@ -1,0 +1,18 @@
+using System;
+
+public class Order2
+{
+	public readonly ImageUrls Source; // 0x10
+	/// <summary>
+	/// Target and Threshold are obsolete; references to them raise compiler warnings.
+	/// </summary>
+	[Obsolete]
+	public readonly ImageUrls Target; // 0x18
+	public readonly ulong Id; // 0x20
+	public readonly bool IsActive; // 0x28
+	public readonly string Label; // 0x30
+	public readonly string Description; // 0x38
+	public readonly SecondResult Level; // 0x40
+	[Obsolete]
+	public readonly SecondResult Threshold; // 0x48
+}

@@ -1,0 +1,436 @@
+using Il2CppDummyDll;
+
+/// <summary>
+/// Record spans 0x8C (140) bytes: an 8-byte Key at 0x0, a 4-byte Length at 0x8, then 128 single
+/// bytes from 0xC through 0x8B. Keep field order and offsets as listed, since each offset is stated
+/// explicitly in its attribute and later fields depend on the earlier sizes.
+/// </summary>
+[Token(Token = "0x200040C")]
+public struct DataBlock
+{
+	// Fields
+	[Token(Token = "0x40013DC")]
+	[FieldOffset(Offset = "0x0")]
+	public ulong Key;
+	/// <summary>
+	/// Length is unsigned 32-bit and sits directly after the 8-byte Key with no padding (0x0 + 8 =
+	/// 0x8). Nothing shown ties its value to the 128-byte block or checks it against that size.
+	/// </summary>
+	[Token(Token = "0x40013DD")]
+	[FieldOffset(Offset = "0x8")]
+	public uint Length;
+	/// <summary>
+	/// Raw byte block starts here, right after Length ends (0x8 + 4 = 0xC). Each Byte field's name
+	/// suffix is its hex offset, so Byte0C sits at 0xC and Byte8B at 0x8B.
+	/// </summary>
+	[Token(Token = "0x40013DE")]
+	[FieldOffset(Offset = "0xC")]
+	public byte Byte0C;
+	[Token(Token = "0x40013DF")]
+	[FieldOffset(Offset = "0xD")]
+	public byte Byte0D;
+	[Token(Token = "0x40013E0")]
+	[FieldOffset(Offset = "0xE")]
+	public byte Byte0E;
+	[Token(Token = "0x40013E1")]
+	[FieldOffset(Offset = "0xF")]
+	public byte Byte0F;
+	[Token(Token = "0x40013E2")]
+	[FieldOffset(Offset = "0x10")]
+	public byte Byte10;
+	[Token(Token = "0x40013E3")]
+	[FieldOffset(Offset = "0x11")]
+	public byte Byte11;
+	[Token(Token = "0x40013E4")]
+	[FieldOffset(Offset = "0x12")]
+	public byte Byte12;
+	[Token(Token = "0x40013E5")]
+	[FieldOffset(Offset = "0x13")]
+	public byte Byte13;
+	[Token(Token = "0x40013E6")]
+	[FieldOffset(Offset = "0x14")]
+	public byte Byte14;
+	[Token(Token = "0x40013E7")]
+	[FieldOffset(Offset = "0x15")]
+	public byte Byte15;
+	[Token(Token = "0x40013E8")]
+	[FieldOffset(Offset = "0x16")]
+	public byte Byte16;
+	[Token(Token = "0x40013E9")]
+	[FieldOffset(Offset = "0x17")]
+	public byte Byte17;
+	[Token(Token = "0x40013EA")]
+	[FieldOffset(Offset = "0x18")]
+	public byte Byte18;
+	[Token(Token = "0x40013EB")]
+	[FieldOffset(Offset = "0x19")]
+	public byte Byte19;
+	[Token(Token = "0x40013EC")]
+	[FieldOffset(Offset = "0x1A")]
+	public byte Byte1A;
+	[Token(Token = "0x40013ED")]
+	[FieldOffset(Offset = "0x1B")]
+	public byte Byte1B;
+	[Token(Token = "0x40013EE")]
+	[FieldOffset(Offset = "0x1C")]
+	public byte Byte1C;
+	[Token(Token = "0x40013EF")]
+	[FieldOffset(Offset = "0x1D")]
+	public byte Byte1D;
+	[Token(Token = "0x40013F0")]
+	[FieldOffset(Offset = "0x1E")]
+	public byte Byte1E;
+	[Token(Token = "0x40013F1")]
+	[FieldOffset(Offset = "0x1F")]
+	public byte Byte1F;
+	[Token(Token = "0x40013F2")]
+	[FieldOffset(Offset = "0x20")]
+	public byte Byte20;
+	[Token(Token = "0x40013F3")]
+	[FieldOffset(Offset = "0x21")]
+	public byte Byte21;
+	[Token(Token = "0x40013F4")]
+	[FieldOffset(Offset = "0x22")]
+	public byte Byte22;
+	[Token(Token = "0x40013F5")]
+	[FieldOffset(Offset = "0x23")]
+	public byte Byte23;
+	[Token(Token = "0x40013F6")]
+	[FieldOffset(Offset = "0x24")]
+	public byte Byte24;
+	[Token(Token = "0x40013F7")]
+	[FieldOffset(Offset = "0x25")]
+	public byte Byte25;
+	[Token(Token = "0x40013F8")]
+	[FieldOffset(Offset = "0x26")]
+	public byte Byte26;
+	[Token(Token = "0x40013F9")]
+	[FieldOffset(Offset = "0x27")]
+	public byte Byte27;
+	[Token(Token = "0x40013FA")]
+	[FieldOffset(Offset = "0x28")]
+	public byte Byte28;
+	[Token(Token = "0x40013FB")]
+	[FieldOffset(Offset = "0x29")]
+	public byte Byte29;
+	[Token(Token = "0x40013FC")]
+	[FieldOffset(Offset = "0x2A")]
+	public byte Byte2A;
+	[Token(Token = "0x40013FD")]
+	[FieldOffset(Offset = "0x2B")]
+	public byte Byte2B;
+	[Token(Token = "0x40013FE")]
+	[FieldOffset(Offset = "0x2C")]
+	public byte Byte2C;
+	[Token(Token = "0x40013FF")]
+	[FieldOffset(Offset = "0x2D")]
+	public byte Byte2D;
+	[Token(Token = "0x4001400")]
+	[FieldOffset(Offset = "0x2E")]
+	public byte Byte2E;
+	[Token(Token = "0x4001401")]
+	[FieldOffset(Offset = "0x2F")]
+	public byte Byte2F;
+	/// <summary>
+	/// 0x30 marks the end of the first 36 block bytes (0x30 - 0xC = 0x24). The block continues
+	/// unbroken through 0x8B with no gaps or overlaps.
+	/// </summary>
+	[Token(Token = "0x4001402")]
+	[FieldOffset(Offset = "0x30")]
+	public byte Byte30;
+	[Token(Token = "0x4001403")]
+	[FieldOffset(Offset = "0x31")]
+	public byte Byte31;
+	[Token(Token = "0x4001404")]
+	[FieldOffset(Offset = "0x32")]
+	public byte Byte32;
+	[Token(Token = "0x4001405")]
+	[FieldOffset(Offset = "0x33")]
+	public byte Byte33;
+	[Token(Token = "0x4001406")]
+	[FieldOffset(Offset = "0x34")]
+	public byte Byte34;
+	[Token(Token = "0x4001407")]
+	[FieldOffset(Offset = "0x35")]
+	public byte Byte35;
+	[Token(Token = "0x4001408")]
+	[FieldOffset(Offset = "0x36")]
+	public byte Byte36;
+	[Token(Token = "0x4001409")]
+	[FieldOffset(Offset = "0x37")]
+	public byte Byte37;
+	[Token(Token = "0x400140A")]
+	[FieldOffset(Offset = "0x38")]
+	public byte Byte38;
+	[Token(Token = "0x400140B")]
+	[FieldOffset(Offset = "0x39")]
+	public byte Byte39;
+	[Token(Token = "0x400140C")]
+	[FieldOffset(Offset = "0x3A")]
+	public byte Byte3A;
+	[Token(Token = "0x400140D")]
+	[FieldOffset(Offset = "0x3B")]
+	public byte Byte3B;
+	[Token(Token = "0x400140E")]
+	[FieldOffset(Offset = "0x3C")]
+	public byte Byte3C;
+	[Token(Token = "0x400140F")]
+	[FieldOffset(Offset = "0x3D")]
+	public byte Byte3D;
+	[Token(Token = "0x4001410")]
+	[FieldOffset(Offset = "0x3E")]
+	public byte Byte3E;
+	[Token(Token = "0x4001411")]
+	[FieldOffset(Offset = "0x3F")]
+	public byte Byte3F;
+	[Token(Token = "0x4001412")]
+	[FieldOffset(Offset = "0x40")]
+	public byte Byte40;
+	[Token(Token = "0x4001413")]
+	[FieldOffset(Offset = "0x41")]
+	public byte Byte41;
+	[Token(Token = "0x4001414")]
+	[FieldOffset(Offset = "0x42")]
+	public byte Byte42;
+	[Token(Token = "0x4001415")]
+	[FieldOffset(Offset = "0x43")]
+	public byte Byte43;
+	[Token(Token = "0x4001416")]
+	[FieldOffset(Offset = "0x44")]
+	public byte Byte44;
+	[Token(Token = "0x4001417")]
+	[FieldOffset(Offset = "0x45")]
+	public byte Byte45;
+	[Token(Token = "0x4001418")]
+	[FieldOffset(Offset = "0x46")]
+	public byte Byte46;
+	[Token(Token = "0x4001419")]
+	[FieldOffset(Offset = "0x47")]
+	public byte Byte47;
+	[Token(Token = "0x400141A")]
+	[FieldOffset(Offset = "0x48")]
+	public byte Byte48;
+	[Token(Token = "0x400141B")]
+	[FieldOffset(Offset = "0x49")]
+	public byte Byte49;
+	[Token(Token = "0x400141C")]
+	[FieldOffset(Offset = "0x4A")]
+	public byte Byte4A;
+	[Token(Token = "0x400141D")]
+	[FieldOffset(Offset = "0x4B")]
+	public byte Byte4B;
+	[Token(Token = "0x400141E")]
+	[FieldOffset(Offset = "0x4C")]
+	public byte Byte4C;
+	[Token(Token = "0x400141F")]
+	[FieldOffset(Offset = "0x4D")]
+	public byte Byte4D;
+	[Token(Token = "0x4001420")]
+	[FieldOffset(Offset = "0x4E")]
+	public byte Byte4E;
+	[Token(Token = "0x4001421")]
+	[FieldOffset(Offset = "0x4F")]
+	public byte Byte4F;
+	/// <summary>
+	/// Offsets stay contiguous here as well. A field added or removed anywhere in the block would
+	/// break the rule that each Byte name matches its offset.
+	/// </summary>
+	[Token(Token = "0x4001422")]
+	[FieldOffset(Offset = "0x50")]
+	public byte Byte50;
+	[Token(Token = "0x4001423")]
+	[FieldOffset(Offset = "0x51")]
+	public byte Byte51;
+	[Token(Token = "0x4001424")]
+	[FieldOffset(Offset = "0x52")]
+	public byte Byte52;
+	[Token(Token = "0x4001425")]
+	[FieldOffset(Offset = "0x53")]
+	public byte Byte53;
+	[Token(Token = "0x4001426")]
+	[FieldOffset(Offset = "0x54")]
+	public byte Byte54;
+	[Token(Token = "0x4001427")]
+	[FieldOffset(Offset = "0x55")]
+	public byte Byte55;
+	[Token(Token = "0x4001428")]
+	[FieldOffset(Offset = "0x56")]
+	public byte Byte56;
+	[Token(Token = "0x4001429")]
+	[FieldOffset(Offset = "0x57")]
+	public byte Byte57;
+	[Token(Token = "0x400142A")]
+	[FieldOffset(Offset = "0x58")]
+	public byte Byte58;
+	[Token(Token = "0x400142B")]
+	[FieldOffset(Offset = "0x59")]
+	public byte Byte59;
+	[Token(Token = "0x400142C")]
+	[FieldOffset(Offset = "0x5A")]
+	public byte Byte5A;
+	[Token(Token = "0x400142D")]
+	[FieldOffset(Offset = "0x5B")]
+	public byte Byte5B;
+	[Token(Token = "0x400142E")]
+	[FieldOffset(Offset = "0x5C")]
+	public byte Byte5C;
+	[Token(Token = "0x400142F")]
+	[FieldOffset(Offset = "0x5D")]
+	public byte Byte5D;
+	[Token(Token = "0x4001430")]
+	[FieldOffset(Offset = "0x5E")]
+	public byte Byte5E;
+	[Token(Token = "0x4001431")]
+	[FieldOffset(Offset = "0x5F")]
+	public byte Byte5F;
+	[Token(Token = "0x4001432")]
+	[FieldOffset(Offset = "0x60")]
+	public byte Byte60;
+	[Token(Token = "0x4001433")]
+	[FieldOffset(Offset = "0x61")]
+	public byte Byte61;
+	[Token(Token = "0x4001434")]
+	[FieldOffset(Offset = "0x62")]
+	public byte Byte62;
+	[Token(Token = "0x4001435")]
+	[FieldOffset(Offset = "0x63")]
+	public byte Byte63;
+	[Token(Token = "0x4001436")]
+	[FieldOffset(Offset = "0x64")]
+	public byte Byte64;
+	[Token(Token = "0x4001437")]
+	[FieldOffset(Offset = "0x65")]
+	public byte Byte65;
+	[Token(Token = "0x4001438")]
+	[FieldOffset(Offset = "0x66")]
+	public byte Byte66;
+	[Token(Token = "0x4001439")]
+	[FieldOffset(Offset = "0x67")]
+	public byte Byte67;
+	[Token(Token = "0x400143A")]
+	[FieldOffset(Offset = "0x68")]
+	public byte Byte68;
+	[Token(Token = "0x400143B")]
+	[FieldOffset(Offset = "0x69")]
+	public byte Byte69;
+	[Token(Token = "0x400143C")]
+	[FieldOffset(Offset = "0x6A")]
+	public byte Byte6A;
+	[Token(Token = "0x400143D")]
+	[FieldOffset(Offset = "0x6B")]
+	public byte Byte6B;
+	[Token(Token = "0x400143E")]
+	[FieldOffset(Offset = "0x6C")]
+	public byte Byte6C;
+	[Token(Token = "0x400143F")]
+	[FieldOffset(Offset = "0x6D")]
+	public byte Byte6D;
+	[Token(Token = "0x4001440")]
+	[FieldOffset(Offset = "0x6E")]
+	public byte Byte6E;
+	[Token(Token = "0x4001441")]
+	[FieldOffset(Offset = "0x6F")]
+	public byte Byte6F;
+	[Token(Token = "0x4001442")]
+	[FieldOffset(Offset = "0x70")]
+	public byte Byte70;
+	[Token(Token = "0x4001443")]
+	[FieldOffset(Offset = "0x71")]
+	public byte Byte71;
+	[Token(Token = "0x4001444")]
+	[FieldOffset(Offset = "0x72")]
+	public byte Byte72;
+	[Token(Token = "0x4001445")]
+	[FieldOffset(Offset = "0x73")]
+	public byte Byte73;
+	[Token(Token = "0x4001446")]
+	[FieldOffset(Offset = "0x74")]
+	public byte Byte74;
+	[Token(Token = "0x4001447")]
+	[FieldOffset(Offset = "0x75")]
+	public byte Byte75;
+	[Token(Token = "0x4001448")]
+	[FieldOffset(Offset = "0x76")]
+	public byte Byte76;
+	[Token(Token = "0x4001449")]
+	[FieldOffset(Offset = "0x77")]
+	public byte Byte77;
+	[Token(Token = "0x400144A")]
+	[FieldOffset(Offset = "0x78")]
+	public byte Byte78;
+	[Token(Token = "0x400144B")]
+	[FieldOffset(Offset = "0x79")]
+	public byte Byte79;
+	[Token(Token = "0x400144C")]
+	[FieldOffset(Offset = "0x7A")]
+	public byte Byte7A;
+	[Token(Token = "0x400144D")]
+	[FieldOffset(Offset = "0x7B")]
+	public byte Byte7B;
+	[Token(Token = "0x400144E")]
+	[FieldOffset(Offset = "0x7C")]
+	public byte Byte7C;
+	[Token(Token = "0x400144F")]
+	[FieldOffset(Offset = "0x7D")]
+	public byte Byte7D;
+	[Token(Token = "0x4001450")]
+	[FieldOffset(Offset = "0x7E")]
+	public byte Byte7E;
+	[Token(Token = "0x4001451")]
+	[FieldOffset(Offset = "0x7F")]
+	public byte Byte7F;
+	[Token(Token = "0x4001452")]
+	[FieldOffset(Offset = "0x80")]
+	public byte Byte80;
+	[Token(Token = "0x4001453")]
+	[FieldOffset(Offset = "0x81")]
+	public byte Byte81;
+	[Token(Token = "0x4001454")]
+	[FieldOffset(Offset = "0x82")]
+	public byte Byte82;
+	[Token(Token = "0x4001455")]
+	[FieldOffset(Offset = "0x83")]
+	public byte Byte83;
+	[Token(Token = "0x4001456")]
+	[FieldOffset(Offset = "0x84")]
+	public byte Byte84;
+	[Token(Token = "0x4001457")]
+	[FieldOffset(Offset = "0x85")]
+	public byte Byte85;
+	[Token(Token = "0x4001458")]
+	[FieldOffset(Offset = "0x86")]
+	public byte Byte86;
+	[Token(Token = "0x4001459")]
+	[FieldOffset(Offset = "0x87")]
+	public byte Byte87;
+	[Token(Token = "0x400145A")]
+	[FieldOffset(Offset = "0x88")]
+	public byte Byte88;
+	[Token(Token = "0x400145B")]
+	[FieldOffset(Offset = "0x89")]
+	public byte Byte89;
+	[Token(Token = "0x400145C")]
+	[FieldOffset(Offset = "0x8A")]
+	public byte Byte8A;
+	/// <summary>
+	/// Last byte of the record. 0x8B - 0xC + 1 = 0x80, so the block holds exactly 128 bytes, and
+	/// the record ends at 0x8C.
+	/// </summary>
+	[Token(Token = "0x400145D")]
+	[FieldOffset(Offset = "0x8B")]
+	public byte Byte8B;
+
+	// Properties
+	[Token(Token = "0x170001A1")]
+	public string Name
+	{
+		// Name has only a getter, so callers cannot set the record's name through this property.
+		// Any stored name would have to come from the fields above.
+		[Token(Token = "0x6001095")]
+		[Address(RVA = "0x5133440", Offset = "0x5132240", VA = "0x185133440")]
+		get
+		{
+			return default(string);
+		}
+	}
+}

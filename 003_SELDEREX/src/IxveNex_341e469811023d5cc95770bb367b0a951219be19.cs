@@ -1,0 +1,86 @@
+using System;
+using System.Runtime.InteropServices;
+
+[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>")]
+public sealed class ObjectCompilerGeneratedPrivateSealedObDBUnique : Il2CppSystem.Object {
+    static ObjectCompilerGeneratedPrivateSealedObDBUnique() {
+        // Every pointer below is resolved from this class handle, so it has to be stored first;
+        // the assembly name and empty namespace must match the game's metadata exactly.
+        UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedPrivateSealedObDBUnique>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("IxveNex.dll", "", "<PrivateImplementationDetails>");
+        // The field is looked up by its native name, which has to stay byte-for-byte identical to
+        // the metadata.
+        ObjectCompilerGeneratedPrivateSealedObDBUnique.NativeFieldInfoPtr_DB17E883A647963A26D973378923EF4649801319 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedPrivateSealedObDBUnique>.NativeClassPtr, "DB17E883A647963A26D973378923EF4649801319");
+    }
+    
+    /// <summary>
+    /// The pointer wraps an existing native object; this constructor allocates nothing.
+    /// </summary>
+    public ObjectCompilerGeneratedPrivateSealedObDBUnique(IntPtr a) : base(a) {
+    }
+    
+    [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType {
+        get {
+            return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedPrivateSealedObDBUnique>.NativeClassPtr));
+        }
+    }
+    
+    private static readonly IntPtr NativeFieldInfoPtr_DB17E883A647963A26D973378923EF4649801319;
+    
+    public unsafe static ValueTypeNPrivateSealedUnique DB17E883A647963A26D973378923EF4649801319 {
+        get {
+            ValueTypeNPrivateSealedUnique returnMarshal;
+            // The native call copies the field's bytes over returnMarshal's storage; the struct is
+            // declared with Size=1 while the native type is named for a 24-byte block, so the copy
+            // can reach past the local.
+            UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(ObjectCompilerGeneratedPrivateSealedObDBUnique.NativeFieldInfoPtr_DB17E883A647963A26D973378923EF4649801319, (void*)(&returnMarshal));
+            return returnMarshal;
+        }
+    }
+    
+    /// <summary>
+    /// The managed layout declares no fields and a size of one byte, so the 24 bytes named in the
+    /// native type have no managed counterpart here.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Size=1)]
+    [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=24")]
+    public struct ValueTypeNPrivateSealedUnique {
+        static ValueTypeNPrivateSealedUnique() {
+            // The nested type is found through the outer class's stored pointer, so that class
+            // must have been registered before this constructor runs.
+            UnhollowerBaseLib.Il2CppClassPointerStore<ValueTypeNPrivateSealedUnique>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedPrivateSealedObDBUnique>.NativeClassPtr, "__StaticArrayInitTypeSize=24");
+        }
+        
+        [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType {
+            get {
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<ValueTypeNPrivateSealedUnique>.NativeClassPtr));
+            }
+        }
+    }
+}
+
+
+public sealed partial class SELDEREXInput : Il2CppSystem.Object {
+    [StructLayout(LayoutKind.Explicit)]
+    public partial struct OpenVRControllerDetails {
+        static OpenVRControllerDetails() {
+            UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<SELDEREXInput>.NativeClassPtr, "OpenVRControllerDetails");
+            // The native class is initialized before its fields are looked up, so its static state
+            // is set up before any access goes through these pointers.
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr);
+            NativeFieldInfoPtr_state = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr, "state");
+            NativeFieldInfoPtr_controllerType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr, "controllerType");
+            NativeFieldInfoPtr_deviceID = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr, "deviceID");
+            NativeFieldInfoPtr_localPosition = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr, "localPosition");
+            NativeFieldInfoPtr_localOrientation = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr, "localOrientation");
+        }
+        
+        [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType {
+            get {
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<OpenVRControllerDetails>.NativeClassPtr));
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Concurrent;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.XR;
+
+/// <summary>
+/// No members are declared, so attaching this adds no behaviour beyond the MonoBehaviour base.
+/// </summary>
+public class SELDEREXRuntimeController : MonoBehaviour
+{
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.UI;
+
+public class SELDEREXScreenFade : MonoBehaviour
+{
+}

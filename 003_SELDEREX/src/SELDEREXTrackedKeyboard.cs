@@ -1,0 +1,7 @@
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+public class SELDEREXTrackedKeyboard : MonoBehaviour
+{
+}
