@@ -1,7 +1,7 @@
-public enum Category
+public enum MatchmakingCriterionImportance
 {
 	/// <summary>
-	/// Zero is the default, so an unset Category field reads Required.
+	/// Zero is the default, so an unset MatchmakingCriterionImportance field reads Required.
 	/// </summary>
 	Required = 0,
 	High = 1,

@@ -1,7 +1,9 @@
-public enum ShareMode
+namespace Oculus.Platform;
+
+public enum ShareMediaStatus
 {
 	/// <summary>
-	/// Zero is Unknown, so a default ShareMode value reads Unknown.
+	/// Zero is Unknown, so a default ShareMediaStatus value reads Unknown.
 	/// </summary>
 	Unknown = 0,
 	Shared = 1,

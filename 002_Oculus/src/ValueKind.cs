@@ -1,5 +1,5 @@
 [Il2CppDummyDll.TokenAttribute(Token = "0x200002D")]
-public enum ValueKind : int
+public enum KeyValuePairType : int
 {
 	/// <summary>
 	/// String is zero, so a default value reads as String. Unknown is 3, the last value, not zero.

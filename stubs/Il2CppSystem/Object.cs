@@ -2,10 +2,12 @@
 // base object, value type, delegate and async types. Each wraps an object of the IL2CPP runtime
 // stand-in.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer) { }
@@ -13,6 +15,7 @@ namespace Il2CppSystem
         protected Object() { }
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         public ValueType(IntPtr pointer) : base(pointer) { }

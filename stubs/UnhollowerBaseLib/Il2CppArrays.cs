@@ -44,7 +44,7 @@ namespace UnhollowerBaseLib
 
         public Il2CppStructArray(long size) : base(AllocateArray(size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] values) : this(values.Length)
+        public Il2CppStructArray(T[] values) : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)
                 this[i] = values[i];
@@ -65,7 +65,7 @@ namespace UnhollowerBaseLib
 
         public Il2CppReferenceArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] values) : this(values.Length)
+        public Il2CppReferenceArray(T[] values) : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)
                 this[i] = values[i];

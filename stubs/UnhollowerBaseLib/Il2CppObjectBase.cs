@@ -1,9 +1,11 @@
 // Stand-in for UnhollowerBaseLib's Il2CppObjectBase: a managed wrapper around one object of the
 // IL2CPP runtime stand-in, known by its pointer.
 using System;
+using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public IntPtr Pointer { get; }

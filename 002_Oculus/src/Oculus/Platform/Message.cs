@@ -49,6 +49,27 @@ namespace Oculus.Platform
             }
         }
 
+        // Methods
+
+        protected virtual unsafe T GetDataFromMessage(IntPtr c_message)
+        {
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&c_message);
+            var exc = IntPtr.Zero;
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDataFromMessage_Protected_Abstract_Virtual_New_T_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
+        }
+
+        /// <summary>
+        /// Hands this message's handle to a native getter and wraps the payload it answers; a zero
+        /// answer gives null.
+        /// </summary>
+        protected T GetDataUsingFunc(Func<IntPtr, IntPtr> getter)
+        {
+            return IL2CPP.PointerToValueGeneric<T>(getter(handle), false, false);
+        }
+
         // Static Properties
 
         #region Obsolete
