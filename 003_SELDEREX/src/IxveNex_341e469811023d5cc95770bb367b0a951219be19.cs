@@ -30,19 +30,17 @@ public sealed class ObjectCompilerGeneratedPrivateSealedObDBUnique : Il2CppSyste
     public unsafe static ValueTypeNPrivateSealedUnique DB17E883A647963A26D973378923EF4649801319 {
         get {
             ValueTypeNPrivateSealedUnique returnMarshal;
-            // The native call copies the field's bytes over returnMarshal's storage; the struct is
-            // declared with Size=1 while the native type is named for a 24-byte block, so the copy
-            // can reach past the local.
+            // The native call copies the field's 24 bytes over returnMarshal's storage, which the
+            // struct declares 24 bytes wide.
             UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(ObjectCompilerGeneratedPrivateSealedObDBUnique.NativeFieldInfoPtr_DB17E883A647963A26D973378923EF4649801319, (void*)(&returnMarshal));
             return returnMarshal;
         }
     }
     
     /// <summary>
-    /// The managed layout declares no fields and a size of one byte, so the 24 bytes named in the
-    /// native type have no managed counterpart here.
+    /// The managed layout declares no fields, only the 24 bytes named in the native type.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit, Size=1)]
+    [StructLayout(LayoutKind.Explicit, Size=24)]
     [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=24")]
     public struct ValueTypeNPrivateSealedUnique {
         static ValueTypeNPrivateSealedUnique() {

@@ -34,6 +34,20 @@ public class SELDEREXCursor : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
+	[CallerCount(0)]
+	public unsafe void SetCursorStartDest(Vector3 start, Vector3 dest, Vector3 normal)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr value = default(IntPtr);
+		// Value-type arguments travel as the addresses of their values, in the native order.
+		IntPtr* list = stackalloc IntPtr[3];
+		list[0] = (IntPtr)(&start);
+		list[1] = (IntPtr)(&dest);
+		list[2] = (IntPtr)(&normal);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SELDEREXCursor.NativeMethodInfoPtr_SetCursorStartDest_Public_Abstract_Virtual_New_Void_Vector3_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)list, ref value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+	}
+
 	[CallerCount(129)]
 	public unsafe SELDEREXCursor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SELDEREXCursor>.NativeClassPtr))
 	{

@@ -9,6 +9,19 @@ namespace SELDEREX.OpenVR
     [StructLayout(LayoutKind.Explicit)]
     public partial struct Texture_t
     {
+        private static readonly IntPtr NativeFieldInfoPtr_handle;
+        private static readonly IntPtr NativeFieldInfoPtr_eType;
+        private static readonly IntPtr NativeFieldInfoPtr_eColorSpace;
+
+        [FieldOffset(0)]
+        public IntPtr handle;
+
+        [FieldOffset(8)]
+        public int eType;
+
+        [FieldOffset(12)]
+        public int eColorSpace;
+
         /// <summary>
         /// Runs once, before any static member such as Il2CppType is read, so the class pointer
         /// below is set before use.

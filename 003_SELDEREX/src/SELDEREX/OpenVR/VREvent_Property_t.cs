@@ -9,6 +9,15 @@ namespace SELDEREX.OpenVR
     [StructLayout(LayoutKind.Explicit)]
     public partial struct VREvent_Property_t
     {
+        private static readonly IntPtr NativeFieldInfoPtr_container;
+        private static readonly IntPtr NativeFieldInfoPtr_prop;
+
+        [FieldOffset(0)]
+        public ulong container;
+
+        [FieldOffset(8)]
+        public int prop;
+
         static VREvent_Property_t()
         {
             // Assembly, namespace and class name together locate the native class; the field
