@@ -14,6 +14,6 @@ internal static class Platform
         Il2CppRuntime.Define(IL2CPP.GetIl2CppMethodByToken(requestClass, 100664877), (request, args) => { new Request<User>(request).callback_ = new Message<User>.Callback(args[0]); return request; });
         Il2CppRuntime.Define(IL2CPP.GetIl2CppMethodByToken(requestClass, 100664878), (request, args) => { new Request<User>(request).callback_.Invoke(new MessageWithUser(args[0])); return IntPtr.Zero; });
         Request<User> pending = new Request<User>(IL2CPP.il2cpp_object_new(requestClass)).OnComplete((Action<Message<User>>)(message => Console.WriteLine("message " + (message.Data == null ? "without a user" : "with a user"))));
-        pending.HandleMessage(new Message(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Message<User>>.NativeClassPtr)));
+        pending.HandleMessage(new Oculus.Platform.Message(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Message<User>>.NativeClassPtr)));
     }
 }

@@ -50,7 +50,7 @@ public class PlatformTests
         Il2CppRuntime.Define(DataGetter<User>(), (instance, args) => instance == message ? user : IntPtr.Zero);
         *(IntPtr*)(message + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Message<User>>.NativeClassPtr, "data"))) = user;
         Il2CppRuntime.Define(DataGetter<string>(), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("text"));
-        Il2CppRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Message>.NativeClassPtr, false, "GetUser", "Oculus.Platform.Models.User"), (instance, args) => user);
+        Il2CppRuntime.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Oculus.Platform.Message>.NativeClassPtr, false, "GetUser", "Oculus.Platform.Models.User"), (instance, args) => user);
         IntPtr challenge = New<Challenge>();
         IntPtr data = New<CloudStorageData>();
         Il2CppRuntime.Define(Capi("selderex_Message_GetChallenge", "System.IntPtr", "System.IntPtr"), (_, args) => Il2CppRuntime.Box(args.Value<IntPtr>(0) == message ? challenge : IntPtr.Zero));
@@ -58,7 +58,7 @@ public class PlatformTests
 
         Assert.Equal(user, new MessageWithUser(message).GetUser().Pointer);
         Assert.Equal(user, new Message<User>(message).data.Pointer);
-        Assert.Equal(user, new Message(message).GetUser().Pointer);
+        Assert.Equal(user, new Oculus.Platform.Message(message).GetUser().Pointer);
         Assert.Equal("text", new MessageWithString(New<Message<string>>()).GetString());
         Assert.Equal(challenge, new MessageWithChallenge(message).GetChallenge().Pointer);
         Assert.Equal(data, new MessageWithCloudStorageData(message).GetCloudStorageData().Pointer);

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Oculus.Platform.Models;
 
 /// <summary>
 /// Unknown comes first in every enum here, so it has the value 0 and is what an unassigned field or
@@ -26,7 +27,9 @@ public class TimedRecord
   public readonly long Timestamp;
 }
 
-public enum SlotItem
+namespace Oculus.Platform
+{
+public enum VoipMuteState
 {
   [Description("Unknown")]
   Unknown,
@@ -34,6 +37,7 @@ public enum SlotItem
   Muted,
   [Description("Unmuted")]
   Unmuted
+}
 }
 
 public class Report
@@ -69,7 +73,7 @@ public class ItemRecord
   public readonly string Path;
 }
 
-public enum ConnectionState
+public enum NetSyncConnectionStatus
 {
   [Description("Unknown")]
   Unknown,
@@ -187,7 +191,7 @@ public class PositionRecord
   public readonly float Y;
 }
 
-public class QueryRecord : ItemCollection<Record>
+public class QueryRecord : DeserializableList<Record>
 {
   public readonly ulong Version;
 }
@@ -233,29 +237,29 @@ public class Contact
 {
   public readonly ulong SessionId;
 
-  public readonly FourthResult Source;
+  public readonly UserList Source;
 
   /// <summary>
   /// Each [Obsolete] field sits beside an unmarked field of the same type. Reading the obsolete one
   /// raises a compiler warning, so new code should read the unmarked field.
   /// </summary>
   [Obsolete]
-  public readonly FourthResult LegacySource;
+  public readonly UserList LegacySource;
 
-  public readonly SecondResult Target;
+  public readonly User Target;
 
   [Obsolete]
-  public readonly SecondResult LegacyTarget;
+  public readonly User LegacyTarget;
 
   public readonly EleventhResult Mode;
 
   [Obsolete]
   public readonly EleventhResult LegacyMode;
 
-  public readonly FourthResult Origin;
+  public readonly UserList Origin;
 
   [Obsolete]
-  public readonly FourthResult LegacyOrigin;
+  public readonly UserList LegacyOrigin;
 }
 
 public class Wallet
@@ -275,7 +279,7 @@ public enum PermissionState
   Blocked
 }
 
-public enum SessionEndReason
+public enum NetSyncDisconnectReason
 {
   [Description("Unknown")]
   Unknown,

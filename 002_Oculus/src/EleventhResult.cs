@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Oculus.Platform.Models;
 
 /// <summary>
 /// Several fields have a Legacy twin of the same type that is marked obsolete only as text in
@@ -33,11 +34,11 @@ public class EleventhResult
 	public readonly ulong Version;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x400033B")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x30")]
-	public readonly FourthResult Host;
+	public readonly UserList Host;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x400033C")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x38")]
 	[Il2CppDummyDll.AttributeAttribute(Name = "ObsoleteAttribute", RVA = "0x6C7B0", Offset = "0x6BBB0")]
-	public readonly FourthResult LegacyHost;
+	public readonly UserList LegacyHost;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x400033D")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x40")]
 	public readonly bool IsPublic;
@@ -69,11 +70,11 @@ public class EleventhResult
 	public readonly string Description;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x4000344")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x70")]
-	public readonly SecondResult Language;
+	public readonly User Language;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x4000345")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x78")]
 	[Il2CppDummyDll.AttributeAttribute(Name = "ObsoleteAttribute", RVA = "0x6C8D0", Offset = "0x6BCD0")]
-	public readonly SecondResult LegacyLanguage;
+	public readonly User LegacyLanguage;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x4000346")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x80")]
 	public readonly CategoryInfo Category;
@@ -86,11 +87,11 @@ public class EleventhResult
 	public readonly RuleSet Rules;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x4000349")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x98")]
-	public readonly FourthResult Moderator;
+	public readonly UserList Moderator;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x400034A")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0xA0")]
 	[Il2CppDummyDll.AttributeAttribute(Name = "ObsoleteAttribute", RVA = "0x6C930", Offset = "0x6BD30")]
-	public readonly FourthResult LegacyModerator;
+	public readonly UserList LegacyModerator;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x400034B")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0xA8")]
 	public readonly uint MinMembers;

@@ -6,7 +6,7 @@ public class EventType
 	/// </summary>
 	[Il2CppDummyDll.TokenAttribute(Token = "0x4000389")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x10")]
-	public readonly SlotItem Primary;
+	public readonly Oculus.Platform.VoipMuteState Primary;
 	[Il2CppDummyDll.TokenAttribute(Token = "0x400038A")]
 	[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x14")]
 	public readonly SlotState Secondary;

@@ -1,4 +1,5 @@
 using System;
+using Oculus.Platform.Models;
 
 public class Order2
 {
@@ -12,7 +13,7 @@ public class Order2
 	public readonly bool IsActive; // 0x28
 	public readonly string Label; // 0x30
 	public readonly string Description; // 0x38
-	public readonly SecondResult Level; // 0x40
+	public readonly User Level; // 0x40
 	[Obsolete]
-	public readonly SecondResult Threshold; // 0x48
+	public readonly User Threshold; // 0x48
 }

@@ -1,4 +1,5 @@
 using System;
+using Oculus.Platform.Models;
 
 public class Record
 {
@@ -11,5 +12,5 @@ public class Record
 	public readonly Int32 Count; // 0x28
 	public readonly Int64 Size; // 0x30
 	public readonly DateTime CreatedAt; // 0x38
-	public readonly SecondResult Status; // 0x40
+	public readonly User Status; // 0x40
 }

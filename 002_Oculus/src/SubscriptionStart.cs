@@ -6,8 +6,8 @@ public class SubscriptionStart
 	/// Timestamp is a raw Int64, unlike the DateTime fields elsewhere here.
 	/// </summary>
 	public readonly Int64 Timestamp; // 0x10
-	public readonly SessionEndReason Origin; // 0x18
+	public readonly NetSyncDisconnectReason Origin; // 0x18
 	public readonly ulong Serial; // 0x20
-	public readonly ConnectionState Mode; // 0x28
+	public readonly NetSyncConnectionStatus Mode; // 0x28
 	public readonly string Token; // 0x30
 }

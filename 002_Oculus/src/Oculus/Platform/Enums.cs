@@ -2,8 +2,6 @@
 // none is declared: a value reads back as the number the game stores.
 namespace Oculus.Platform
 {
-    public enum VoipMuteState { }
-
     public enum SystemVoipStatus { }
 
     public enum SdkAccountType { }

@@ -192,6 +192,28 @@ namespace Oculus.Platform.Models
         public LivestreamingStatus(IntPtr pointer) : base(pointer) { }
     }
 
+    public class MatchmakingAdminSnapshotCandidate : Il2CppSystem.Object
+    {
+        static MatchmakingAdminSnapshotCandidate()
+        {
+            Il2CppClassPointerStore<MatchmakingAdminSnapshotCandidate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform.Models", "MatchmakingAdminSnapshotCandidate");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MatchmakingAdminSnapshotCandidate>.NativeClassPtr);
+        }
+
+        public MatchmakingAdminSnapshotCandidate(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class MatchmakingEnqueuedUser : Il2CppSystem.Object
+    {
+        static MatchmakingEnqueuedUser()
+        {
+            Il2CppClassPointerStore<MatchmakingEnqueuedUser>.NativeClassPtr = IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform.Models", "MatchmakingEnqueuedUser");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MatchmakingEnqueuedUser>.NativeClassPtr);
+        }
+
+        public MatchmakingEnqueuedUser(IntPtr pointer) : base(pointer) { }
+    }
+
     public class NetSyncSession : Il2CppSystem.Object
     {
         static NetSyncSession()
@@ -267,6 +289,17 @@ namespace Oculus.Platform.Models
         }
 
         public SystemVoipState(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Team : Il2CppSystem.Object
+    {
+        static Team()
+        {
+            Il2CppClassPointerStore<Team>.NativeClassPtr = IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform.Models", "Team");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Team>.NativeClassPtr);
+        }
+
+        public Team(IntPtr pointer) : base(pointer) { }
     }
 
     public class User : Il2CppSystem.Object
