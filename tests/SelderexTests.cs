@@ -10,7 +10,7 @@ using Xunit;
 using Children = SELDEREXSimpleJSON.JSONNode.ObjectCompilerGeneratedNPrivateSealedIEnumerable1JSONNodeIEnumerableIEnumerator1JSONNodeIEnumeratorIDisposableInJSObInJSUnique;
 using DeepChildren = SELDEREXSimpleJSON.JSONNode.ObjectCompilerGeneratedNPrivateSealedIEnumerable1JSONNodeIEnumerableIEnumerator1JSONNodeIEnumeratorIDisposableInJSIEInJS1ObIE1JSUnique;
 using Base = SELDEREXInput.SELDEREXControllerBase;
-using Record = Assets.SELDEREX.Scripts.Record;
+using ScriptRecord = Assets.SELDEREX.Scripts.Record;
 
 public unsafe class SelderexTests
 {
@@ -226,8 +226,8 @@ public unsafe class SelderexTests
     public void RecordsDelegatesAndAttributesReachTheGame()
     {
         Il2CppRuntime.Reset();
-        Il2CppRuntime.Define(M<Record>(100664812), (self, args) => { new Record(self) { category = args.String(0), message = args.String(1) }; return IntPtr.Zero; });
-        Record record = new Record("Input", "Trigger pressed");
+        Il2CppRuntime.Define(M<ScriptRecord>(100664812), (self, args) => { new ScriptRecord(self) { category = args.String(0), message = args.String(1) }; return IntPtr.Zero; });
+        ScriptRecord record = new ScriptRecord("Input", "Trigger pressed");
         RangedRecord ranged = new RangedRecord(New<RangedRecord>()) { category = "Comfort", message = "Turn speed", value = 2 };
         Assert.Equal(("Input", "Trigger pressed", "Comfort", "Turn speed", 2f), (record.category, record.message, ranged.category, ranged.message, ranged.value));
 
