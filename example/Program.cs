@@ -11,5 +11,6 @@ internal static class Program
         DecoratorDrawer.Draw(new InspectorNoteAttribute("Movement", "Speed in metres per second"), new Rect(0, 0, 300, 20));
         DecoratorDrawer.Draw(new InspectorCommentAttribute("Leave empty to use the default"), new Rect(0, 60, 300, 20));
         Platform.Run();
+        Services.Run();
     }
 }

@@ -14,6 +14,8 @@ namespace Oculus.Platform
 
     public enum PeerConnectionState { }
 
+    public enum SendPolicy { }
+
     public enum AchievementType { }
 }
 

@@ -25,6 +25,19 @@ namespace Oculus.Platform
             return result == IntPtr.Zero ? null : new Request<ApplicationVersion>(result);
         }
 
+        [CallerCount(0)]
+        public static unsafe Request<string> LaunchOtherApp(ulong appID, ApplicationOptions deeplinkOptions)
+        {
+            IntPtr exc = IntPtr.Zero;
+            // The app id goes by the address of its value, the options as their object pointer.
+            void** args = stackalloc void*[2];
+            args[0] = &appID;
+            args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(deeplinkOptions);
+            IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LaunchOtherApp_Public_Static_Request_1_String_UInt64_ApplicationOptions_0, IntPtr.Zero, args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Request<string>(result);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_GetVersion_Public_Static_Request_1_ApplicationVersion_0;
         private static readonly IntPtr NativeMethodInfoPtr_LaunchOtherApp_Public_Static_Request_1_String_UInt64_ApplicationOptions_0;
 
