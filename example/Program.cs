@@ -12,5 +12,6 @@ internal static class Program
         DecoratorDrawer.Draw(new InspectorCommentAttribute("Leave empty to use the default"), new Rect(0, 60, 300, 20));
         Platform.Run();
         Selderex.Run();
+        Services.Run();
     }
 }
