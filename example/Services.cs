@@ -4,6 +4,7 @@ using System;
 using Oculus.Platform;
 using Oculus.Platform.Models;
 using UnhollowerBaseLib;
+using Product = Oculus.Platform.Models.Product;
 
 internal static class Services
 {
