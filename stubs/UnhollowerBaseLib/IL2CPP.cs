@@ -182,8 +182,6 @@ namespace UnhollowerBaseLib
             return Allocate(klass, ObjectSize);
         }
 
-        internal static IntPtr ClassOf(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
-
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
         {
             int size = Info(klass).ValueSize;
