@@ -116,6 +116,20 @@ public unsafe class SelderexTests
     }
 
     [Fact]
+    public void PointerEventsGiveTheirRayPositionAndPress()
+    {
+        Ray ray = new Ray { origin = new Vector3(0, 1.2f, 0), direction = new Vector3(0, 0, 1) };
+        PointerData data = new PointerData(null) { PointerRay = ray };
+
+        data.SetPosition(new Vector2(640, 360));
+        bool released = data.IsPressed();
+        data.pointerPress = new GameObject("button");
+
+        Assert.Equal((ray, new Vector2(640, 360), false, true), (data.GetRay(), data.GetPosition(), released, data.IsPressed()));
+        Assert.Equal(default(Ray), new UnityEngine.EventSystems.PointerEventData(null).GetRay());
+    }
+
+    [Fact]
     public void JsonParsesThroughTheGameAndItsIteratorsStepThroughWhatItYields()
     {
         Il2CppRuntime.Reset();

@@ -40,6 +40,10 @@ namespace UnityEngine.EventSystems
     public class PointerEventData : Il2CppSystem.Object
     {
         public PointerEventData(EventSystem eventSystem) { }
+
+        public Vector2 position { get; set; }
+
+        public GameObject pointerPress { get; set; }
     }
 }
 
