@@ -83,6 +83,8 @@ public class ModelsTests
         Assert.Equal(13UL, new LeaderboardEntryList(Holds<LeaderboardEntryList>(("TotalCount", 13UL))).TotalCount);
         Assert.Equal("weekly", new Leaderboard(Holds<Leaderboard>(("ApiName", "weekly"))).ApiName);
         Assert.Equal(21UL, new OrgScopedID(Holds<OrgScopedID>(("ID", 21UL))).ID);
+        Assert.Equal(22UL, new PartyID(Holds<PartyID>(("ID", 22UL))).ID);
+        Assert.Equal("pid", new Pid(Holds<Pid>(("Id", "pid"))).Id);
         Assert.Equal("proof", new UserProof(Holds<UserProof>(("Value", "proof"))).Value);
         Assert.Equal("uuid", new AbuseReportRecording(Holds<AbuseReportRecording>(("RecordingUuid", "uuid"))).RecordingUuid);
     }
