@@ -42,6 +42,30 @@ public class PlatformTests
     }
 
     [Fact]
+    public void ARequestWithNoPayloadTypeRunsTheCallersActionWithTheMessage()
+    {
+        Il2CppRuntime.Reset();
+        IntPtr requestClass = Il2CppClassPointerStore<Request>.NativeClassPtr;
+        Il2CppRuntime.Define(IL2CPP.GetIl2CppMethodByToken(requestClass, 100664882), (request, args) =>
+        {
+            new Request(request).callback_ = new Oculus.Platform.Message.Callback(args[0]);
+            return request;
+        });
+        Il2CppRuntime.Define(IL2CPP.GetIl2CppMethodByToken(requestClass, 100664883), (request, args) =>
+        {
+            new Request(request).callback_.Invoke(new Oculus.Platform.Message(args[0]));
+            return IntPtr.Zero;
+        });
+
+        Oculus.Platform.Message received = null;
+        Request request = new Request(New<Request>()).OnComplete((Action<Oculus.Platform.Message>)(message => received = message));
+        IntPtr sent = New<Oculus.Platform.Message>();
+        request.HandleMessage(new Oculus.Platform.Message(sent));
+
+        Assert.Equal(sent, received.Pointer);
+    }
+
+    [Fact]
     public unsafe void MessagesWrapThePayloadTheGameHolds()
     {
         Il2CppRuntime.Reset();

@@ -1,6 +1,7 @@
 using System;
 using Oculus.Platform.Models;
 using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 namespace Oculus.Platform
 {
@@ -66,9 +67,26 @@ namespace Oculus.Platform
             static Callback()
             {
                 Il2CppClassPointerStore<Message.Callback>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Message>.NativeClassPtr, "Callback");
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Message.Callback>.NativeClassPtr, false, "Invoke", "System.Void", "Oculus.Platform.Message");
             }
 
             public Callback(IntPtr pointer) : base(pointer) { }
+
+            public unsafe void Invoke(Message message)
+            {
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
+                var exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public static implicit operator Message.Callback(Action<Message> action)
+            {
+                return DelegateSupport.ConvertDelegate<Message.Callback>(action);
+            }
+
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_0;
         }
 
         /// <summary>
