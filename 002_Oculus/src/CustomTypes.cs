@@ -29,15 +29,15 @@ public class TimedRecord
 
 namespace Oculus.Platform
 {
-public enum VoipMuteState
-{
-  [Description("Unknown")]
-  Unknown,
-  [Description("Muted")]
-  Muted,
-  [Description("Unmuted")]
-  Unmuted
-}
+  public enum VoipMuteState
+  {
+    [Description("Unknown")]
+    Unknown,
+    [Description("Muted")]
+    Muted,
+    [Description("Unmuted")]
+    Unmuted
+  }
 }
 
 public class Report
