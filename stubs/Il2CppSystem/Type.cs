@@ -13,7 +13,7 @@ namespace Il2CppSystem
 
         public Type(IntPtr pointer) : base(pointer) { }
 
-        private IntPtr ClassHandle => *(IntPtr*)(Pointer + 16);
+        private IntPtr ClassHandle => *(IntPtr*)(Pointer + IL2CPP.HeaderSize);
 
         public static Type internal_from_handle(IntPtr handle)
         {
@@ -22,7 +22,7 @@ namespace Il2CppSystem
                 if (!Objects.TryGetValue(handle, out IntPtr obj))
                 {
                     obj = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "RuntimeType"));
-                    *(IntPtr*)(obj + 16) = handle;
+                    *(IntPtr*)(obj + IL2CPP.HeaderSize) = handle;
                     Objects[handle] = obj;
                 }
                 return new Type(obj);

@@ -119,24 +119,16 @@ namespace UnhollowerBaseLib
                 return null;
             if (type == typeof(string))
                 return IL2CPP.Il2CppStringToManaged(ptr);
-            if (type == typeof(IntPtr))
-                return ptr;
             return Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { ptr }, null);
         }
 
+        /// <summary>What a managed delegate answers the game: nothing, or a bool (a generator's value).</summary>
         internal static IntPtr ToIl2Cpp(object value)
         {
             switch (value)
             {
                 case null: return IntPtr.Zero;
-                case Il2CppObjectBase proxy: return proxy.Pointer;
-                case string text: return IL2CPP.ManagedStringToIl2Cpp(text);
                 case bool flag: return Box(flag);
-                case int number: return Box(number);
-                case long number: return Box(number);
-                case float number: return Box(number);
-                case double number: return Box(number);
-                case IntPtr pointer: return Box(pointer);
                 default: throw new NotSupportedException("the runtime stand-in cannot box " + value.GetType());
             }
         }

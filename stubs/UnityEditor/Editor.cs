@@ -23,7 +23,6 @@ namespace UnityEditor
 
         public virtual float GetHeight() => 16f;
 
-        /// <summary>The inspector's part: draws the decorator of this attribute at position and returns its height.</summary>
         private static Type[] Types(System.Reflection.Assembly assembly)
         {
             try
@@ -36,6 +35,7 @@ namespace UnityEditor
             }
         }
 
+        /// <summary>The inspector's part: draws the decorator of this attribute at position and returns its height.</summary>
         public static float Draw(PropertyAttribute attribute, Rect position)
         {
             Type drawerType = AppDomain.CurrentDomain.GetAssemblies()
