@@ -98,7 +98,9 @@ public class PlatformTests
         Il2CppRuntime.Define(Capi("selderex_SetDeveloperAccessToken", "System.Boolean", "System.String"), (_, args) => Il2CppRuntime.Box(args.String(0) == "token"));
         Il2CppRuntime.Define(Capi("selderex_Platform_InitializeStandaloneOculus", "System.UInt64", "Oculus.Platform.CAPI.OculusInitParams&"), (_, args) =>
         {
-            CAPI.OculusInitParams init = new CAPI.OculusInitParams(args[0]);
+            // The game gets the parameters' payload, which starts after the object's header.
+            CAPI.OculusInitParams init = new CAPI.OculusInitParams(args[0] - (IL2CPP.il2cpp_object_unbox(args[0]) - args[0]));
+            init.sType = 5;
             return Il2CppRuntime.Box(init.appId + (ulong)init.email.Length);
         });
         // The game turns a dictionary into key/value pairs and reads them back from a transfer.
@@ -120,6 +122,7 @@ public class PlatformTests
         Assert.True(CAPI.selderex_SetDeveloperAccessToken("token"));
         CAPI.OculusInitParams init = new CAPI.OculusInitParams(New<CAPI.OculusInitParams>()) { appId = 40, email = "me" };
         Assert.Equal(42UL, CAPI.selderex_Platform_InitializeStandaloneOculus(ref init));
+        Assert.Equal(5, init.sType);
         Assert.Equal(3UL, CAPI.selderex_HTTP_StartTransfer("url", CAPI.DictionaryToSELDEREXKeyValuePairs(headers)));
         IntPtr criterion = New<CAPI.selderexMatchmakingCriterion>();
         new CAPI.selderexMatchmakingCriterion(criterion) { key_ = "skill", importance_ = MatchmakingCriterionImportance.High, parameterArrayCount = 2 };

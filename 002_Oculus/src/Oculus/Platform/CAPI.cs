@@ -98,7 +98,8 @@ namespace Oculus.Platform
         }
 
         /// <summary>
-        /// The parameter is declared ref, but only its object pointer is placed in the slot.
+        /// The parameter is declared ref: the slot holds the address of its payload, so the game
+        /// reads the parameters and its changes land in the caller's object.
         /// </summary>
         [CallerCount(0)]
         public static ulong selderex_Platform_InitializeStandaloneOculus(ref Oculus.Platform.CAPI.OculusInitParams init)
@@ -107,7 +108,7 @@ namespace Oculus.Platform
             nint* args = stackalloc nint[1];
             // The NotNull variant is used here, so a missing init object is rejected instead of
             // being sent as 0.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(init);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(init));
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_selderex_Platform_InitializeStandaloneOculus_Public_Static_UInt64_byref_OculusInitParams_0, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(ulong*)IL2CPP.il2cpp_object_unbox(result);
