@@ -6,7 +6,7 @@ using UnityEditor;
 /// <summary>
 /// Inspector Comment. To use place this field just before the field you want to add a note to:
 /// 
-///     [Comment()] public string comment;
+///     [InspectorComment("Message")] public string comment;
 /// 
 /// Drag and drop only script this code to the special folder in the Unity project hierarchy.
 /// Any folder with the name "Editor" (without quotation marks).
@@ -19,8 +19,6 @@ public class DrawerInspectorComment : DecoratorDrawer
     {
         var attr = base.attribute as InspectorCommentAttribute;
 
-        Rect textPos = position;
-
         // Draw message
 
         if (!string.IsNullOrEmpty(attr.message))
@@ -29,7 +27,7 @@ public class DrawerInspectorComment : DecoratorDrawer
             Color c = prev;
             c.a = 0.6f;
 
-            Rect pos = textPos;
+            Rect pos = position;
             pos.y += 15;
 
             // The 60% alpha applies only to this label. The saved color is restored right after,

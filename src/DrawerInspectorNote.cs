@@ -6,7 +6,7 @@ using UnityEditor;
 /// <summary>
 /// Inspector Notes. To use place this field just before the field you want to add a note to:
 /// 
-///     [Note] public string note;
+///     [InspectorNote("Header")] public string note;
 ///     
 /// Drag and drop only script this code to the special folder in the Unity project hierarchy.
 /// Any folder with the name "Editor" (without quotation marks).
