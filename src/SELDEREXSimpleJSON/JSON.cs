@@ -49,7 +49,7 @@ namespace SELDEREXSimpleJSON
             JSON.NativeMethodInfoPtr_Parse_Public_Static_JSONNode_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JSON>.NativeClassPtr, 100664427);
         }
 
-        public JSON(IntPtr a) : base(a)
+        public JSON(IntPtr pointer) : base(pointer)
         {
         }
 

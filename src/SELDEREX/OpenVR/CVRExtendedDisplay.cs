@@ -28,7 +28,7 @@ namespace SELDEREX.OpenVR
 
 		private static readonly IntPtr NativeFieldInfoPtr_FnTable;
 
-		public CVRExtendedDisplay(IntPtr a) : base(a)
+		public CVRExtendedDisplay(IntPtr pointer) : base(pointer)
 		{
 		}
 

@@ -54,7 +54,7 @@ namespace SELDEREX.OpenVR
 		/// <summary>
 		/// Wraps an existing native object pointer. No native object is created here.
 		/// </summary>
-		public CVRTrackedCamera(IntPtr a) : base(a)
+		public CVRTrackedCamera(IntPtr pointer) : base(pointer)
 		{
 		}
 
