@@ -23,7 +23,6 @@ namespace SELDEREXSimpleJSON
             // Rethrows any exception the native parser raised, before the return value is read, so
             // a failed parse surfaces here instead of yielding a node.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr4 = intPtr3;
             JSONNode result;
             // A zero pointer means the runtime returned no node; wrapping it would produce a
             // JSONNode over nothing, so null is returned instead.
@@ -33,7 +32,7 @@ namespace SELDEREXSimpleJSON
             }
             else
             {
-                result = new JSONNode(intPtr4);
+                result = new JSONNode(intPtr3);
             }
             return result;
         }

@@ -15,8 +15,7 @@ namespace SELDEREX.OpenVR
 			{
 				// Finds FnTable inline in the native object by adding the field offset to the
 				// object's address, then boxes it. A new wrapper is built on every read.
-				IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<IVRExtendedDisplay>.NativeClassPtr, ((IntPtr)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnTable))));
-				return new IVRExtendedDisplay(intPtr);
+				return new IVRExtendedDisplay(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<IVRExtendedDisplay>.NativeClassPtr, ((IntPtr)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnTable)))));
 			}
 		}
 

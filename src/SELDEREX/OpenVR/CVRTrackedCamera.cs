@@ -17,8 +17,7 @@ namespace SELDEREX.OpenVR
 				// object's native address, the struct there is boxed, and a new IVRTrackedCamera
 				// wrapper is made on each read. Repeated reads therefore give distinct managed
 				// objects.
-				IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<IVRTrackedCamera>.NativeClassPtr, ((IntPtr)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnTable))));
-				return new IVRTrackedCamera(intPtr);
+				return new IVRTrackedCamera(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<IVRTrackedCamera>.NativeClassPtr, ((IntPtr)(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnTable)))));
 			}
 		}
 

@@ -46,8 +46,7 @@ namespace SELDEREX.OpenVR
             {
                 // Reading the static property triggers the static constructor, so the class
                 // pointer is already set here.
-                var local_class = Il2CppClassPointerStore<VREvent_Ipd_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_Ipd_t>.NativeClassPtr));
             }
         }
     }
@@ -98,8 +97,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_Reserved_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_Reserved_t>.NativeClassPtr));
             }
         }
     }
@@ -133,8 +131,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_PerformanceTest_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_PerformanceTest_t>.NativeClassPtr));
             }
         }
     }
@@ -165,8 +162,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_SeatedZeroPoseReset_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_SeatedZeroPoseReset_t>.NativeClassPtr));
             }
         }
     }
@@ -208,8 +204,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_Screenshot_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_Screenshot_t>.NativeClassPtr));
             }
         }
     }
@@ -243,8 +238,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_ScreenshotProgress_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_ScreenshotProgress_t>.NativeClassPtr));
             }
         }
     }
@@ -281,8 +275,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_ApplicationLaunch_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_ApplicationLaunch_t>.NativeClassPtr));
             }
         }
     }
@@ -312,8 +305,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_MessageOverlay_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_MessageOverlay_t>.NativeClassPtr));
             }
         }
     }
@@ -347,8 +339,7 @@ namespace SELDEREX.OpenVR
         {
             get
             {
-                var local_class = Il2CppClassPointerStore<VREvent_WebConsole_t>.NativeClassPtr;
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(local_class));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VREvent_WebConsole_t>.NativeClassPtr));
             }
         }
     }
