@@ -26,7 +26,7 @@ namespace SELDEREXSimpleJSON
             JSONNode result;
             // A zero pointer means the runtime returned no node; wrapping it would produce a
             // JSONNode over nothing, so null is returned instead.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
