@@ -15,7 +15,7 @@ public sealed class ObjectCompilerGeneratedPrivateSealedObDBUnique : Il2CppSyste
     /// <summary>
     /// The pointer wraps an existing native object; this constructor allocates nothing.
     /// </summary>
-    public ObjectCompilerGeneratedPrivateSealedObDBUnique(IntPtr a) : base(a) {
+    public ObjectCompilerGeneratedPrivateSealedObDBUnique(IntPtr pointer) : base(pointer) {
     }
     
     [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

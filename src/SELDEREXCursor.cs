@@ -74,7 +74,7 @@ public class SELDEREXCursor : MonoBehaviour
 	/// <summary>
 	/// Wraps an existing native object pointer without running any constructor.
 	/// </summary>
-	public SELDEREXCursor(IntPtr a) : base(a)
+	public SELDEREXCursor(IntPtr pointer) : base(pointer)
 	{
 	}
 }

@@ -8,7 +8,7 @@ public class SELDEREXSandwichComposition : Il2CppSystem.Object
     /// <summary>
     /// Wraps an existing native object pointer without allocating or running a native constructor.
     /// </summary>
-    public SELDEREXSandwichComposition(IntPtr value) : base(value) { }
+    public SELDEREXSandwichComposition(IntPtr pointer) : base(pointer) { }
 
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 

@@ -44,8 +44,8 @@ namespace Assets.SELDEREX.Scripts
             NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FixMethodDelegate>.NativeClassPtr, 100664817);
         }
 
-        public FixMethodDelegate(IntPtr a)
-            : base(a)
+        public FixMethodDelegate(IntPtr pointer)
+            : base(pointer)
         {
         }
 

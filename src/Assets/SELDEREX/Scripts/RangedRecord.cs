@@ -29,8 +29,8 @@ namespace Assets.SELDEREX.Scripts
         /// <summary>
         /// Wraps an existing native object pointer; it creates no native object.
         /// </summary>
-        public RangedRecord(IntPtr a)
-            : base(a)
+        public RangedRecord(IntPtr pointer)
+            : base(pointer)
         {
         }
 

@@ -11,12 +11,12 @@ namespace Assets.SELDEREX.Scripts
 		private static readonly IntPtr NativeMethodInfoPtr_Constructor;
 
 		[CallerCount(22)]
-		public unsafe Record(string cat, string msg) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Record>.NativeClassPtr))
+		public unsafe Record(string category, string message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Record>.NativeClassPtr))
 		{
 			// Argument order must match the native constructor: category first, then message.
 			IntPtr* arguments = stackalloc IntPtr[2];
-			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(cat);
-			arguments[1] = IL2CPP.ManagedStringToIl2Cpp(msg);
+			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(category);
+			arguments[1] = IL2CPP.ManagedStringToIl2Cpp(message);
 			IntPtr exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 			// Rethrows any exception the native constructor reported as a managed one.
@@ -37,7 +37,7 @@ namespace Assets.SELDEREX.Scripts
 		/// Wraps an existing native object without allocating one or running the native
 		/// constructor.
 		/// </summary>
-		public Record(IntPtr obj) : base(obj)
+		public Record(IntPtr pointer) : base(pointer)
 		{
 		}
 
