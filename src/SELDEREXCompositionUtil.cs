@@ -50,7 +50,7 @@ public class SELDEREXCompositionUtil : Il2CppSystem.Object
 		// The wrapper is allocated first by the chained constructor; this call then runs the
 		// native parameterless constructor on it, which takes no arguments, hence the null
 		// argument array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrs, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,13 +21,13 @@ public struct SELDEREXPose
 			nint exc = default(nint);
 			// Static getter, so no instance is passed (IntPtr.Zero) and there are no arguments
 			// (null).
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_identity_Public_Static_get_SELDEREXPose_0, IntPtr.Zero, (void**)null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_identity_Public_Static_get_SELDEREXPose_0, IntPtr.Zero, (void**)null, ref exc);
 			// Rethrows any native exception as a managed one before the result pointer is unboxed,
 			// since that pointer is not usable after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// il2cpp_runtime_invoke hands back a boxed object even for a struct result, so it is
 			// unboxed and the 28 bytes are copied out by value into a managed SELDEREXPose.
-			return *(SELDEREXPose*)(nint)IL2CPP.il2cpp_object_unbox(num);
+			return *(SELDEREXPose*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

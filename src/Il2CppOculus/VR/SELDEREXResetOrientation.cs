@@ -71,9 +71,7 @@ namespace Il2CppOculus.VR
 			{
 				// The field offset is read from the runtime on each access rather than fixed, so
 				// the managed layout never has to match the native one.
-				IntPtr temp = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resetButton));
-				SELDEREXInput.RawButton result = *(SELDEREXInput.RawButton*)temp;
-				return result;
+				return *(SELDEREXInput.RawButton*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resetButton));
 			}
 			set
 			{
