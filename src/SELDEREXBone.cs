@@ -27,11 +27,11 @@ public class SELDEREXBone : Il2CppSystem.Object
 			// This throws first if the wrapper holds no native object, so no invoke is made on a
 			// zero pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			// A native exception comes back through obj rather than being thrown, so it must be
+			IntPtr exception = default(IntPtr);
+			// A native exception comes back through this slot rather than being thrown, so it must be
 			// raised before the result is unboxed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_BoneId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_BoneId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the enum boxed, so its value is read from inside the box.
 			return *(SELDEREXSkeleton.BoneId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -43,9 +43,9 @@ public class SELDEREXBone : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentBoneIndex_Public_get_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentBoneIndex_Public_get_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(short*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
@@ -56,9 +56,9 @@ public class SELDEREXBone : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Transform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Transform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from native code becomes null rather than a wrapper around nothing.
 			return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
 		}
@@ -66,11 +66,11 @@ public class SELDEREXBone : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Unlike the check on this, a null value is allowed here and passes as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Transform_Private_set_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Transform_Private_set_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 

@@ -24,38 +24,38 @@ public class SELDEREXCursor : MonoBehaviour
 	public unsafe void SetCursorRay(Transform ray)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* list = stackalloc IntPtr[1];
 		// A null ray passes through as a zero pointer; only the receiver is null-checked.
 		list[0] = (IL2CPP.Il2CppObjectBaseToPtr(ray));
 		// Looks up the override on the runtime object before invoking, so a subclass's
 		// implementation runs; the object pointer must not be null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SELDEREXCursor.NativeMethodInfoPtr_SetCursorRay_Public_Abstract_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)list, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SELDEREXCursor.NativeMethodInfoPtr_SetCursorRay_Public_Abstract_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)list, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void SetCursorStartDest(Vector3 start, Vector3 dest, Vector3 normal)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Value-type arguments travel as the addresses of their values, in the native order.
 		IntPtr* list = stackalloc IntPtr[3];
 		list[0] = (IntPtr)(&start);
 		list[1] = (IntPtr)(&dest);
 		list[2] = (IntPtr)(&normal);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SELDEREXCursor.NativeMethodInfoPtr_SetCursorStartDest_Public_Abstract_Virtual_New_Void_Vector3_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)list, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SELDEREXCursor.NativeMethodInfoPtr_SetCursorStartDest_Public_Abstract_Virtual_New_Void_Vector3_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)list, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(129)]
 	public unsafe SELDEREXCursor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SELDEREXCursor>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Allocates the native object, then runs its parameterless constructor method with no
 		// arguments.
-		IL2CPP.il2cpp_runtime_invoke(SELDEREXCursor.NativeMethodInfoPtr_Method_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(SELDEREXCursor.NativeMethodInfoPtr_Method_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static SELDEREXCursor()
