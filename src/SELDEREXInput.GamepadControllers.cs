@@ -97,7 +97,7 @@ public sealed partial class SELDEREXInput : Il2CppSystem.Object
 			set
 			{
 				// Each assignment allocates a new native string from the managed value.
-				IL2CPP.il2cpp_field_static_set_value(SELDEREXInput.SELDEREXControllerGamepadMac.NativeFieldInfoPtr_DllName, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(SELDEREXInput.SELDEREXControllerGamepadMac.NativeFieldInfoPtr_DllName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}
