@@ -1,190 +1,174 @@
 using System;
-using System.Security;
+using Oculus.Platform.Models;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
 namespace Oculus.Platform
 {
     /// <summary>
-    /// Wraps a native Message&lt;T&gt; and reads its typed payload either from the field or through
-    /// the Data getter.
+    /// Wraps a native message. Each payload getter runs the one the message's own class has, so a
+    /// message held as this base type still answers with its payload; a message that carries none
+    /// answers null.
     /// </summary>
-    public class Message<T> : Message
+    public class Message : Il2CppSystem.Object
     {
-        // Constructors
+        public Message(IntPtr pointer) : base(pointer) { }
 
-        public Message(IntPtr value) : base(value)
-        { }
+        /// <summary>
+        /// The handle the native getters take: the pointer this wrapper was made from.
+        /// </summary>
+        public IntPtr handle => Pointer;
 
-        // Fields
+        public virtual AbuseReportRecording GetAbuseReportRecording() => Get<AbuseReportRecording>(NativeMethodInfoPtr_GetAbuseReportRecording_Public_Virtual_AbuseReportRecording_0);
+        public virtual AchievementDefinitionList GetAchievementDefinitions() => Get<AchievementDefinitionList>(NativeMethodInfoPtr_GetAchievementDefinitions_Public_Virtual_AchievementDefinitionList_0);
+        public virtual AchievementProgressList GetAchievementProgressList() => Get<AchievementProgressList>(NativeMethodInfoPtr_GetAchievementProgressList_Public_Virtual_AchievementProgressList_0);
+        public virtual AchievementUpdate GetAchievementUpdate() => Get<AchievementUpdate>(NativeMethodInfoPtr_GetAchievementUpdate_Public_Virtual_AchievementUpdate_0);
+        public virtual ApplicationVersion GetApplicationVersion() => Get<ApplicationVersion>(NativeMethodInfoPtr_GetApplicationVersion_Public_Virtual_ApplicationVersion_0);
+        public virtual AssetDetails GetAssetDetails() => Get<AssetDetails>(NativeMethodInfoPtr_GetAssetDetails_Public_Virtual_AssetDetails_0);
+        public virtual AssetDetailsList GetAssetDetailsList() => Get<AssetDetailsList>(NativeMethodInfoPtr_GetAssetDetailsList_Public_Virtual_AssetDetailsList_0);
+        public virtual AssetFileDeleteResult GetAssetFileDeleteResult() => Get<AssetFileDeleteResult>(NativeMethodInfoPtr_GetAssetFileDeleteResult_Public_Virtual_AssetFileDeleteResult_0);
+        public virtual AssetFileDownloadCancelResult GetAssetFileDownloadCancelResult() => Get<AssetFileDownloadCancelResult>(NativeMethodInfoPtr_GetAssetFileDownloadCancelResult_Public_Virtual_AssetFileDownloadCancelResult_0);
+        public virtual AssetFileDownloadResult GetAssetFileDownloadResult() => Get<AssetFileDownloadResult>(NativeMethodInfoPtr_GetAssetFileDownloadResult_Public_Virtual_AssetFileDownloadResult_0);
+        public virtual AssetFileDownloadUpdate GetAssetFileDownloadUpdate() => Get<AssetFileDownloadUpdate>(NativeMethodInfoPtr_GetAssetFileDownloadUpdate_Public_Virtual_AssetFileDownloadUpdate_0);
+        public virtual CalApplicationFinalized GetCalApplicationFinalized() => Get<CalApplicationFinalized>(NativeMethodInfoPtr_GetCalApplicationFinalized_Public_Virtual_CalApplicationFinalized_0);
+        public virtual CalApplicationProposed GetCalApplicationProposed() => Get<CalApplicationProposed>(NativeMethodInfoPtr_GetCalApplicationProposed_Public_Virtual_CalApplicationProposed_0);
+        public virtual CalApplicationSuggestionList GetCalApplicationSuggestionList() => Get<CalApplicationSuggestionList>(NativeMethodInfoPtr_GetCalApplicationSuggestionList_Public_Virtual_CalApplicationSuggestionList_0);
+        public virtual Challenge GetChallenge() => Get<Challenge>(NativeMethodInfoPtr_GetChallenge_Public_Virtual_Challenge_0);
+        public virtual ChallengeEntryList GetChallengeEntryList() => Get<ChallengeEntryList>(NativeMethodInfoPtr_GetChallengeEntryList_Public_Virtual_ChallengeEntryList_0);
+        public virtual ChallengeList GetChallengeList() => Get<ChallengeList>(NativeMethodInfoPtr_GetChallengeList_Public_Virtual_ChallengeList_0);
+        public virtual NetSyncSetSessionPropertyResult GetNetSyncSetSessionPropertyResult() => Get<NetSyncSetSessionPropertyResult>(NativeMethodInfoPtr_GetNetSyncSetSessionPropertyResult_Public_Virtual_NetSyncSetSessionPropertyResult_0);
+        public virtual NetSyncVoipAttenuationValueList GetNetSyncVoipAttenuationValueList() => Get<NetSyncVoipAttenuationValueList>(NativeMethodInfoPtr_GetNetSyncVoipAttenuationValueList_Public_Virtual_NetSyncVoipAttenuationValueList_0);
+        public virtual OrgScopedID GetOrgScopedID() => Get<OrgScopedID>(NativeMethodInfoPtr_GetOrgScopedID_Public_Virtual_OrgScopedID_0);
+        public virtual Party GetParty() => Get<Party>(NativeMethodInfoPtr_GetParty_Public_Virtual_Party_0);
+        public virtual PartyID GetPartyID() => Get<PartyID>(NativeMethodInfoPtr_GetPartyID_Public_Virtual_PartyID_0);
+        public virtual PartyUpdateNotification GetPartyUpdateNotification() => Get<PartyUpdateNotification>(NativeMethodInfoPtr_GetPartyUpdateNotification_Public_Virtual_PartyUpdateNotification_0);
+        public virtual PidList GetPidList() => Get<PidList>(NativeMethodInfoPtr_GetPidList_Public_Virtual_PidList_0);
+        public virtual ProductList GetProductList() => Get<ProductList>(NativeMethodInfoPtr_GetProductList_Public_Virtual_ProductList_0);
+        public virtual ShareMediaResult GetShareMediaResult() => Get<ShareMediaResult>(NativeMethodInfoPtr_GetShareMediaResult_Public_Virtual_ShareMediaResult_0);
+        public virtual string GetString() => Get<string>(NativeMethodInfoPtr_GetString_Public_Virtual_String_0);
+        public virtual SystemPermission GetSystemPermission() => Get<SystemPermission>(NativeMethodInfoPtr_GetSystemPermission_Public_Virtual_SystemPermission_0);
+        public virtual SystemVoipState GetSystemVoipState() => Get<SystemVoipState>(NativeMethodInfoPtr_GetSystemVoipState_Public_Virtual_SystemVoipState_0);
+        public virtual User GetUser() => Get<User>(NativeMethodInfoPtr_GetUser_Public_Virtual_User_0);
+        public virtual UserAndRoomList GetUserAndRoomList() => Get<UserAndRoomList>(NativeMethodInfoPtr_GetUserAndRoomList_Public_Virtual_UserAndRoomList_0);
+        public virtual UserList GetUserList() => Get<UserList>(NativeMethodInfoPtr_GetUserList_Public_Virtual_UserList_0);
+        public virtual UserProof GetUserProof() => Get<UserProof>(NativeMethodInfoPtr_GetUserProof_Public_Virtual_UserProof_0);
+        public virtual UserReportID GetUserReportID() => Get<UserReportID>(NativeMethodInfoPtr_GetUserReportID_Public_Virtual_UserReportID_0);
 
-        public unsafe T data
+        private unsafe TPayload Get<TPayload>(IntPtr method)
         {
-            get
-            {
-                // Reads the field straight from native memory at the object's address plus the
-                // field offset, without calling any native method. This throws if this wrapper has
-                // no native object.
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-                return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
-            }
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<TPayload>(result, false, false);
         }
 
-        // Properties
-
-        public unsafe T Data
+        public sealed class Callback : Il2CppSystem.MulticastDelegate
         {
-            [CallerCount(0)]
-            get
+            static Callback()
             {
-                // Must start at zero. A nonzero value after the call means the native side threw.
+                Il2CppClassPointerStore<Message.Callback>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Message>.NativeClassPtr, "Callback");
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Message.Callback>.NativeClassPtr, false, "Invoke", "System.Void", "Oculus.Platform.Message");
+            }
+
+            public Callback(IntPtr pointer) : base(pointer) { }
+
+            public unsafe void Invoke(Message message)
+            {
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
                 var exc = IntPtr.Zero;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-                // Rethrows any native exception as a managed one before the return value is read.
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                // The flags differ from those in data because this pointer is the value returned
-                // by invoke, not the address of the field's storage.
-                return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
             }
-        }
 
-        // Methods
+            public static implicit operator Message.Callback(Action<Message> action)
+            {
+                return DelegateSupport.ConvertDelegate<Message.Callback>(action);
+            }
 
-        protected virtual unsafe T GetDataFromMessage(IntPtr c_message)
-        {
-            var args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&c_message);
-            var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDataFromMessage_Protected_Abstract_Virtual_New_T_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.PointerToValueGeneric<T>(returnValue, false, true);
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_0;
         }
 
         /// <summary>
-        /// Hands this message's handle to a native getter and wraps the payload it answers; a zero
-        /// answer gives null.
+        /// The getters' tokens are not in the code, so each is bound by its name and return type.
         /// </summary>
-        protected T GetDataUsingFunc(Func<IntPtr, IntPtr> getter)
-        {
-            return IL2CPP.PointerToValueGeneric<T>(getter(handle), false, false);
-        }
-
-        // Static Properties
-
-        #region Obsolete
-        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Message<T>>.NativeClassPtr));
-        #endregion
-
-        #region Type info
-        public sealed class Callback : Il2CppSystem.MulticastDelegate
-        {
-            // Constructors
-
-            public Callback(IntPtr value) : base(value)
-            { }
-
-            // Methods
-
-            [CallerCount(0)]
-            public unsafe void Invoke(Message<T> message)
-            {
-                var args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
-                var exc = IntPtr.Zero;
-                // Resolves the method virtually on this delegate so the native object's own Invoke
-                // runs. A null message is passed as a zero pointer.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
-
-            [CallerCount(0)]
-            public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Message<T> message, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
-            {
-                var args = stackalloc IntPtr[3];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
-                args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-                args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-                var exc = IntPtr.Zero;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Message_1_T_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                // A zero pointer from the native side comes back as null instead of a wrapper.
-                return returnValue == IntPtr.Zero ? null : new Il2CppSystem.IAsyncResult(returnValue);
-            }
-
-            [CallerCount(0)]
-            public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
-            {
-                var args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                var exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
-
-            // Static Properties
-
-            [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-            public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Message<T>.Callback>.NativeClassPtr));
-
-            // Static Methods
-
-            public static implicit operator Message<T>.Callback(Action<Message<T>> action)
-            {
-                // Wraps the managed Action in a native Callback so it can be passed to native
-                // code.
-                return DelegateSupport.ConvertDelegate<Message<T>.Callback>(action);
-            }
-
-            static Callback()
-            {
-                // Finds the native Callback nested under Message<T>'s class and closes it over T.
-                // This depends on Message<T>'s class pointer already being stored.
-                Il2CppClassPointerStore<Message<T>.Callback>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Message<T>>.NativeClassPtr, "Callback"))).MakeGenericType(new Il2CppSystem.Type[]
-                { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }).TypeHandle.value);
-                // These lookups all go through the closed Callback class, so they must come after
-                // it is stored.
-                Message<T>.Callback.NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Message<T>.Callback>.NativeClassPtr, 100665088);
-                Message<T>.Callback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Message<T>.Callback>.NativeClassPtr, 100665089);
-                Message<T>.Callback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Message_1_T_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Message<T>.Callback>.NativeClassPtr, 100665090);
-                Message<T>.Callback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Message<T>.Callback>.NativeClassPtr, 100665091);
-            }
-
-            // Fields
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Message_1_T_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Message_1_T_AsyncCallback_Object_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
-        }
-        #endregion
-
-        // Static Constructor
-
         static Message()
         {
-            // Closes the native generic definition over T's native class, so the class pointer for
-            // T must already be set when this runs.
-            Il2CppClassPointerStore<Message<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform", "Message`1"))).MakeGenericType(new Il2CppSystem.Type[]
-                { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }).TypeHandle.value);
-            // Initializes the native class before its field and methods are looked up and before
-            // any instance members are used.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Message<T>>.NativeClassPtr);
-            Message<T>.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Message<T>>.NativeClassPtr, "data");
-            Message<T>.NativeMethodInfoPtr_get_Data_Public_get_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Message<T>>.NativeClassPtr, 100664366);
-            Message<T>.NativeMethodInfoPtr_GetDataFromMessage_Protected_Abstract_Virtual_New_T_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Message<T>>.NativeClassPtr, 100664367);
+            Il2CppClassPointerStore<Message>.NativeClassPtr = IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform", "Message");
+            IntPtr classPtr = Il2CppClassPointerStore<Message>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetAbuseReportRecording_Public_Virtual_AbuseReportRecording_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAbuseReportRecording", "Oculus.Platform.Models.AbuseReportRecording");
+            NativeMethodInfoPtr_GetAchievementDefinitions_Public_Virtual_AchievementDefinitionList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAchievementDefinitions", "Oculus.Platform.Models.AchievementDefinitionList");
+            NativeMethodInfoPtr_GetAchievementProgressList_Public_Virtual_AchievementProgressList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAchievementProgressList", "Oculus.Platform.Models.AchievementProgressList");
+            NativeMethodInfoPtr_GetAchievementUpdate_Public_Virtual_AchievementUpdate_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAchievementUpdate", "Oculus.Platform.Models.AchievementUpdate");
+            NativeMethodInfoPtr_GetApplicationVersion_Public_Virtual_ApplicationVersion_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetApplicationVersion", "Oculus.Platform.Models.ApplicationVersion");
+            NativeMethodInfoPtr_GetAssetDetails_Public_Virtual_AssetDetails_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAssetDetails", "Oculus.Platform.Models.AssetDetails");
+            NativeMethodInfoPtr_GetAssetDetailsList_Public_Virtual_AssetDetailsList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAssetDetailsList", "Oculus.Platform.Models.AssetDetailsList");
+            NativeMethodInfoPtr_GetAssetFileDeleteResult_Public_Virtual_AssetFileDeleteResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAssetFileDeleteResult", "Oculus.Platform.Models.AssetFileDeleteResult");
+            NativeMethodInfoPtr_GetAssetFileDownloadCancelResult_Public_Virtual_AssetFileDownloadCancelResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAssetFileDownloadCancelResult", "Oculus.Platform.Models.AssetFileDownloadCancelResult");
+            NativeMethodInfoPtr_GetAssetFileDownloadResult_Public_Virtual_AssetFileDownloadResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAssetFileDownloadResult", "Oculus.Platform.Models.AssetFileDownloadResult");
+            NativeMethodInfoPtr_GetAssetFileDownloadUpdate_Public_Virtual_AssetFileDownloadUpdate_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAssetFileDownloadUpdate", "Oculus.Platform.Models.AssetFileDownloadUpdate");
+            NativeMethodInfoPtr_GetCalApplicationFinalized_Public_Virtual_CalApplicationFinalized_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCalApplicationFinalized", "Oculus.Platform.Models.CalApplicationFinalized");
+            NativeMethodInfoPtr_GetCalApplicationProposed_Public_Virtual_CalApplicationProposed_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCalApplicationProposed", "Oculus.Platform.Models.CalApplicationProposed");
+            NativeMethodInfoPtr_GetCalApplicationSuggestionList_Public_Virtual_CalApplicationSuggestionList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCalApplicationSuggestionList", "Oculus.Platform.Models.CalApplicationSuggestionList");
+            NativeMethodInfoPtr_GetChallenge_Public_Virtual_Challenge_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetChallenge", "Oculus.Platform.Models.Challenge");
+            NativeMethodInfoPtr_GetChallengeEntryList_Public_Virtual_ChallengeEntryList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetChallengeEntryList", "Oculus.Platform.Models.ChallengeEntryList");
+            NativeMethodInfoPtr_GetChallengeList_Public_Virtual_ChallengeList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetChallengeList", "Oculus.Platform.Models.ChallengeList");
+            NativeMethodInfoPtr_GetNetSyncSetSessionPropertyResult_Public_Virtual_NetSyncSetSessionPropertyResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNetSyncSetSessionPropertyResult", "Oculus.Platform.Models.NetSyncSetSessionPropertyResult");
+            NativeMethodInfoPtr_GetNetSyncVoipAttenuationValueList_Public_Virtual_NetSyncVoipAttenuationValueList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNetSyncVoipAttenuationValueList", "Oculus.Platform.Models.NetSyncVoipAttenuationValueList");
+            NativeMethodInfoPtr_GetOrgScopedID_Public_Virtual_OrgScopedID_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOrgScopedID", "Oculus.Platform.Models.OrgScopedID");
+            NativeMethodInfoPtr_GetParty_Public_Virtual_Party_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetParty", "Oculus.Platform.Models.Party");
+            NativeMethodInfoPtr_GetPartyID_Public_Virtual_PartyID_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPartyID", "Oculus.Platform.Models.PartyID");
+            NativeMethodInfoPtr_GetPartyUpdateNotification_Public_Virtual_PartyUpdateNotification_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPartyUpdateNotification", "Oculus.Platform.Models.PartyUpdateNotification");
+            NativeMethodInfoPtr_GetPidList_Public_Virtual_PidList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPidList", "Oculus.Platform.Models.PidList");
+            NativeMethodInfoPtr_GetProductList_Public_Virtual_ProductList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetProductList", "Oculus.Platform.Models.ProductList");
+            NativeMethodInfoPtr_GetShareMediaResult_Public_Virtual_ShareMediaResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetShareMediaResult", "Oculus.Platform.Models.ShareMediaResult");
+            NativeMethodInfoPtr_GetString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetString", "System.String");
+            NativeMethodInfoPtr_GetSystemPermission_Public_Virtual_SystemPermission_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSystemPermission", "Oculus.Platform.Models.SystemPermission");
+            NativeMethodInfoPtr_GetSystemVoipState_Public_Virtual_SystemVoipState_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSystemVoipState", "Oculus.Platform.Models.SystemVoipState");
+            NativeMethodInfoPtr_GetUser_Public_Virtual_User_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUser", "Oculus.Platform.Models.User");
+            NativeMethodInfoPtr_GetUserAndRoomList_Public_Virtual_UserAndRoomList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUserAndRoomList", "Oculus.Platform.Models.UserAndRoomList");
+            NativeMethodInfoPtr_GetUserList_Public_Virtual_UserList_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUserList", "Oculus.Platform.Models.UserList");
+            NativeMethodInfoPtr_GetUserProof_Public_Virtual_UserProof_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUserProof", "Oculus.Platform.Models.UserProof");
+            NativeMethodInfoPtr_GetUserReportID_Public_Virtual_UserReportID_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUserReportID", "Oculus.Platform.Models.UserReportID");
         }
 
-        // Fields
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbuseReportRecording_Public_Virtual_AbuseReportRecording_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAchievementDefinitions_Public_Virtual_AchievementDefinitionList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAchievementProgressList_Public_Virtual_AchievementProgressList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAchievementUpdate_Public_Virtual_AchievementUpdate_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetApplicationVersion_Public_Virtual_ApplicationVersion_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAssetDetails_Public_Virtual_AssetDetails_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAssetDetailsList_Public_Virtual_AssetDetailsList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAssetFileDeleteResult_Public_Virtual_AssetFileDeleteResult_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAssetFileDownloadCancelResult_Public_Virtual_AssetFileDownloadCancelResult_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAssetFileDownloadResult_Public_Virtual_AssetFileDownloadResult_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAssetFileDownloadUpdate_Public_Virtual_AssetFileDownloadUpdate_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCalApplicationFinalized_Public_Virtual_CalApplicationFinalized_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCalApplicationProposed_Public_Virtual_CalApplicationProposed_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCalApplicationSuggestionList_Public_Virtual_CalApplicationSuggestionList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChallenge_Public_Virtual_Challenge_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChallengeEntryList_Public_Virtual_ChallengeEntryList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChallengeList_Public_Virtual_ChallengeList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNetSyncSetSessionPropertyResult_Public_Virtual_NetSyncSetSessionPropertyResult_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNetSyncVoipAttenuationValueList_Public_Virtual_NetSyncVoipAttenuationValueList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOrgScopedID_Public_Virtual_OrgScopedID_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetParty_Public_Virtual_Party_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPartyID_Public_Virtual_PartyID_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPartyUpdateNotification_Public_Virtual_PartyUpdateNotification_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPidList_Public_Virtual_PidList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetProductList_Public_Virtual_ProductList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetShareMediaResult_Public_Virtual_ShareMediaResult_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetString_Public_Virtual_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSystemPermission_Public_Virtual_SystemPermission_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSystemVoipState_Public_Virtual_SystemVoipState_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUser_Public_Virtual_User_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUserAndRoomList_Public_Virtual_UserAndRoomList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUserList_Public_Virtual_UserList_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUserProof_Public_Virtual_UserProof_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUserReportID_Public_Virtual_UserReportID_0;
 
-        private static readonly IntPtr NativeFieldInfoPtr_data;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_Data_Public_get_T_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_GetDataFromMessage_Protected_Abstract_Virtual_New_T_IntPtr_0;
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Message>.NativeClassPtr));
     }
 }
