@@ -21,12 +21,11 @@ public class AbuseReportOptions : Il2CppSystem.Object
 		{
 			// The field offset is read on each access, and Pointer must refer to a live native
 			// object.
-			IntPtr result = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + (nint)IL2CPP.il2cpp_field_get_offset(AbuseReportOptions.NativeFieldInfoPtr_Handle));
-			return result;
+			return *(IntPtr*)((byte*)Pointer.ToPointer() + (nint)IL2CPP.il2cpp_field_get_offset(AbuseReportOptions.NativeFieldInfoPtr_Handle));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + (nint)IL2CPP.il2cpp_field_get_offset(AbuseReportOptions.NativeFieldInfoPtr_Handle)) = value;
+			*(IntPtr*)((byte*)Pointer.ToPointer() + (nint)IL2CPP.il2cpp_field_get_offset(AbuseReportOptions.NativeFieldInfoPtr_Handle)) = value;
 		}
 	}
 
@@ -50,7 +49,7 @@ public class AbuseReportOptions : Il2CppSystem.Object
 		IntPtr* paramValues = null;
 		// The native object is allocated first, then its constructor is run. Without this invoke,
 		// Handle stays unset.
-		IL2CPP.il2cpp_runtime_invoke(AbuseReportOptions.NativeMethodInfoPtr_Method_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)paramValues, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(AbuseReportOptions.NativeMethodInfoPtr_Method_Public_Void_0, Pointer, (void**)paramValues, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -422,7 +422,7 @@ namespace Oculus.Platform
             // After the object is allocated, its parameterless method is run on that instance with
             // no arguments. This converts the wrapper back to its runtime pointer, and the
             // conversion refuses a null object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPPtr1, ref obj1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPPtr1, ref obj1);
             // Any exception raised during initialisation resurfaces here as a managed exception,
             // so a partly initialised object is not returned silently.
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj1);

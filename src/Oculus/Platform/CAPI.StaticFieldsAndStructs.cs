@@ -41,7 +41,7 @@ namespace Oculus.Platform
             {
                 // A fresh runtime string is allocated from the value, and the static field is set
                 // to point at it.
-                IL2CPP.il2cpp_field_static_set_value(CAPI.NativeFieldInfoPtr_DLL_NAME, (void *)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(CAPI.NativeFieldInfoPtr_DLL_NAME, (void *)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -53,17 +53,16 @@ namespace Oculus.Platform
                 // The static field holds an object reference. The runtime writes that raw pointer
                 // into the local.
                 IL2CPP.il2cpp_field_static_get_value(CAPI.NativeFieldInfoPtr_nativeStringEncoding, (void *)(&num));
-                IntPtr intPtr = num;
                 Il2CppSystem.Text.UTF8Encoding result;
                 // A zero pointer means the field is unset. The getter returns null in that case
                 // instead of wrapping an empty pointer.
-                if (intPtr == IntPtr.Zero)
+                if (num == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Text.UTF8Encoding(intPtr);
+                    result = new Il2CppSystem.Text.UTF8Encoding(num);
                 }
                 return result;
             }
@@ -71,7 +70,7 @@ namespace Oculus.Platform
             {
                 // Null is stored as a zero pointer, which mirrors the getter. Any other value
                 // stores the native object behind the wrapper.
-                IL2CPP.il2cpp_field_static_set_value(CAPI.NativeFieldInfoPtr_nativeStringEncoding, (void *)((!(value == null)) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero));
+                IL2CPP.il2cpp_field_static_set_value(CAPI.NativeFieldInfoPtr_nativeStringEncoding, (void *)((!(value == null)) ? value.Pointer : IntPtr.Zero));
             }
         }
 

@@ -13,12 +13,11 @@ namespace Oculus.Platform
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe NetworkingPeer GetNetworkingPeer()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exceptionPointer = default(nint);
-            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase) this), MessageWithNetworkingPeer.NativeMethodInfoPtr_GetNetworkingPeer_Public_Virtual_NetworkingPeer_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this), (void**) null, ref exceptionPointer);
+            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MessageWithNetworkingPeer.NativeMethodInfoPtr_GetNetworkingPeer_Public_Virtual_NetworkingPeer_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
-            nint resultPointer = result;
-            return resultPointer == (nint) 0 ? (NetworkingPeer) null : new NetworkingPeer(resultPointer);
+            return result == 0 ? null : new NetworkingPeer(result);
         }
 
         static MessageWithNetworkingPeer()
@@ -46,12 +45,11 @@ namespace Oculus.Platform
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe PingResult GetPingResult()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exceptionPointer = default(nint);
-            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase) this), MessageWithPingResult.NativeMethodInfoPtr_GetPingResult_Public_Virtual_PingResult_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this), (void**) null, ref exceptionPointer);
+            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MessageWithPingResult.NativeMethodInfoPtr_GetPingResult_Public_Virtual_PingResult_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
-            nint resultPointer = result;
-            return resultPointer == (nint) 0 ? (PingResult) null : new PingResult(resultPointer);
+            return result == 0 ? null : new PingResult(result);
         }
 
         static MessageWithPingResult()
@@ -79,11 +77,11 @@ namespace Oculus.Platform
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe bool GetLeaderboardDidUpdate()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exceptionPointer = default(nint);
-            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase) this), MessageWithLeaderboardDidUpdate.NativeMethodInfoPtr_GetLeaderboardDidUpdate_Public_Virtual_Boolean_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this), (void**) null, ref exceptionPointer);
+            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MessageWithLeaderboardDidUpdate.NativeMethodInfoPtr_GetLeaderboardDidUpdate_Public_Virtual_Boolean_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
-            return *(bool*) (nint) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         static MessageWithLeaderboardDidUpdate()
@@ -111,12 +109,11 @@ namespace Oculus.Platform
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe Room GetRoom()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exceptionPointer = default(nint);
-            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase) this), MessageWithMatchmakingNotification.NativeMethodInfoPtr_GetRoom_Public_Virtual_Room_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this), (void**) null, ref exceptionPointer);
+            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MessageWithMatchmakingNotification.NativeMethodInfoPtr_GetRoom_Public_Virtual_Room_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
-            nint resultPointer = result;
-            return resultPointer == (nint) 0 ? (Room) null : new Room(resultPointer);
+            return result == 0 ? null : new Room(result);
         }
 
         static MessageWithMatchmakingNotification()
@@ -144,12 +141,11 @@ namespace Oculus.Platform
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe HttpTransferUpdate GetHttpTransferUpdate()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exceptionPointer = default(nint);
-            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase) this), MessageWithHttpTransferUpdate.NativeMethodInfoPtr_GetHttpTransferUpdate_Public_Virtual_HttpTransferUpdate_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this), (void**) null, ref exceptionPointer);
+            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MessageWithHttpTransferUpdate.NativeMethodInfoPtr_GetHttpTransferUpdate_Public_Virtual_HttpTransferUpdate_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
-            nint resultPointer = result;
-            return resultPointer == (nint) 0 ? (HttpTransferUpdate) null : new HttpTransferUpdate(resultPointer);
+            return result == 0 ? null : new HttpTransferUpdate(result);
         }
 
         static MessageWithHttpTransferUpdate()
@@ -177,12 +173,11 @@ namespace Oculus.Platform
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe PlatformInitialize GetPlatformInitialize()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exceptionPointer = default(nint);
-            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase) this), MessageWithPlatformInitialize.NativeMethodInfoPtr_GetPlatformInitialize_Public_Virtual_PlatformInitialize_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase) this), (void**) null, ref exceptionPointer);
+            var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MessageWithPlatformInitialize.NativeMethodInfoPtr_GetPlatformInitialize_Public_Virtual_PlatformInitialize_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
-            nint resultPointer = result;
-            return resultPointer == (nint) 0 ? (PlatformInitialize) null : new PlatformInitialize(resultPointer);
+            return result == 0 ? null : new PlatformInitialize(result);
         }
 
         static MessageWithPlatformInitialize()

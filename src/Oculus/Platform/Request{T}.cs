@@ -56,7 +56,7 @@ namespace Oculus.Platform
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnComplete_Public_Request_1_T_Callback_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // A native exception is rethrown here; a zero return gives null, otherwise a new
             // wrapper rather than this instance.
-            Il2CppException.RaiseExceptionIfNecessary(exception); var __result = ret == IntPtr.Zero ? null : new Oculus.Platform.Request<T>(ret); return __result;
+            Il2CppException.RaiseExceptionIfNecessary(exception); return ret == IntPtr.Zero ? null : new Oculus.Platform.Request<T>(ret);
         }
         
         [CallerCount(0)]

@@ -65,7 +65,6 @@ namespace Oculus.Platform
             *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(appId);
             System.IntPtr il2cppMethodInfoPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncInitialize_Public_Request_1_PlatformInitialize_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            System.IntPtr intPtr2 = il2cppMethodInfoPointer;
             Request<Oculus.Platform.Models.PlatformInitialize> result;
             // Wrapping a zero pointer would give a request object around nothing, so zero maps to
             // null.
@@ -75,7 +74,7 @@ namespace Oculus.Platform
             }
             else
             {
-                result = new Request<Oculus.Platform.Models.PlatformInitialize>(intPtr2);
+                result = new Request<Oculus.Platform.Models.PlatformInitialize>(il2cppMethodInfoPointer);
             }
             return result;
         }
