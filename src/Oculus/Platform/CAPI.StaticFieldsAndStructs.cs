@@ -31,11 +31,11 @@ namespace Oculus.Platform
         {
             get
             {
-                IntPtr num;
+                IntPtr fieldValue;
                 // A static field has no instance base, so the runtime copies the stored string
                 // pointer into the local. That pointer is then turned into a managed string.
-                IL2CPP.il2cpp_field_static_get_value(CAPI.NativeFieldInfoPtr_DLL_NAME, (void *)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
+                IL2CPP.il2cpp_field_static_get_value(CAPI.NativeFieldInfoPtr_DLL_NAME, (void *)(&fieldValue));
+                return IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -49,20 +49,20 @@ namespace Oculus.Platform
         {
             get
             {
-                IntPtr num;
+                IntPtr fieldValue;
                 // The static field holds an object reference. The runtime writes that raw pointer
                 // into the local.
-                IL2CPP.il2cpp_field_static_get_value(CAPI.NativeFieldInfoPtr_nativeStringEncoding, (void *)(&num));
+                IL2CPP.il2cpp_field_static_get_value(CAPI.NativeFieldInfoPtr_nativeStringEncoding, (void *)(&fieldValue));
                 Il2CppSystem.Text.UTF8Encoding result;
                 // A zero pointer means the field is unset. The getter returns null in that case
                 // instead of wrapping an empty pointer.
-                if (num == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Text.UTF8Encoding(num);
+                    result = new Il2CppSystem.Text.UTF8Encoding(fieldValue);
                 }
                 return result;
             }
@@ -143,11 +143,11 @@ namespace Oculus.Platform
                     // offset is never cached or hard-coded, so it follows whatever layout the
                     // loaded game assembly actually has. The NotNull conversion throws instead of
                     // reading through a zero base pointer.
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_key_);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_key_);
                     // The field holds a pointer to a runtime string object, not the characters
                     // themselves. It is converted to a managed string on each read, so each read
                     // returns a new copy.
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)num);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)fieldAddress);
                 }
                 // A new runtime string is created from the value and only its pointer is written
                 // into the field. Later changes to the managed string do not reach native memory.
@@ -163,10 +163,10 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_valueType_);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_valueType_);
                     // The enum is read straight from memory at its own size, so the managed enum
                     // must have the same underlying width as the native field.
-                    return *(KeyValuePairType*)(void *)num;
+                    return *(KeyValuePairType*)(void *)fieldAddress;
                 }
                 // Any value is written as is. No check is made that it is a defined member of the
                 // enum.
@@ -182,8 +182,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_stringValue_);
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)num);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_stringValue_);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)fieldAddress);
                 }
                 set
                 {
@@ -197,8 +197,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_intValue_);
-                    return *(int*)(void *)num;
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_intValue_);
+                    return *(int*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -212,9 +212,9 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_doubleValue_);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_doubleValue_);
                     // This reads 8 bytes at the field offset as a double, with no conversion.
-                    return *(double*)(void *)num;
+                    return *(double*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -311,8 +311,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_key_);
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)num);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_key_);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)fieldAddress);
                 }
                 set
                 {
@@ -326,10 +326,10 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_importance_);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_importance_);
                     // The enum is read at its declared width. A mismatch with the native field
                     // would mix in neighbouring bytes.
-                    return *(MatchmakingCriterionImportance*)(void *)num;
+                    return *(MatchmakingCriterionImportance*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -348,8 +348,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_parameterArray);
-                    return *(IntPtr*)(void *)num;
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_parameterArray);
+                    return *(IntPtr*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -367,8 +367,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_parameterArrayCount);
-                    return *(uint*)(void *)num;
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_parameterArrayCount);
+                    return *(uint*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -478,10 +478,10 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_sType);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_sType);
                     // This is a 4-byte int read directly from memory at the runtime-reported
                     // offset.
-                    return *(int*)(void *)num;
+                    return *(int*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -495,10 +495,10 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_email);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_email);
                     // A string field reads a runtime string pointer and converts it to a managed
                     // copy on each access.
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)num);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)fieldAddress);
                 }
                 // The setter allocates a new runtime string and stores its pointer, replacing the
                 // previous pointer in the field.
@@ -514,8 +514,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_password);
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)num);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_password);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)fieldAddress);
                 }
                 set
                 {
@@ -529,9 +529,9 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_appId);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_appId);
                     // This is an 8-byte unsigned value, read and written whole at its offset.
-                    return *(ulong*)(void *)num;
+                    return *(ulong*)(void *)fieldAddress;
                 }
                 set
                 {
@@ -545,8 +545,8 @@ namespace Oculus.Platform
             {
                 get
                 {
-                    IntPtr num = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_uriPrefixOverride);
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)num);
+                    IntPtr fieldAddress = (IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_uriPrefixOverride);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void *)fieldAddress);
                 }
                 // This follows the same pattern as the other string fields: the value becomes a
                 // new runtime string whose pointer is stored.

@@ -30,13 +30,13 @@ namespace Oculus.Platform
         public unsafe System.IntPtr getCallbackPointer()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr value = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             void** param = null;
-            System.IntPtr il2cppMethodInfoPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCallbackPointer_Private_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCallbackPointer_Private_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the IntPtr boxed, so it is unboxed and the raw pointer is
             // read from the box.
-            return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(il2cppMethodInfoPointer);
+            return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
         /// <summary>
         /// Returns the native Boolean result of starting the platform session for appId.
@@ -45,12 +45,12 @@ namespace Oculus.Platform
         public unsafe bool Initialize(string appId)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr value = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             void** intPtr = stackalloc void*[1];
             *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(appId);
-            System.IntPtr il2cppMethodInfoPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(il2cppMethodInfoPointer);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
         /// <summary>
         /// Asks for initialisation as a request instead of blocking. The caller gets null when the
@@ -60,21 +60,21 @@ namespace Oculus.Platform
         public unsafe Request<Oculus.Platform.Models.PlatformInitialize> AsyncInitialize(string appId)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr value = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             void** intPtr = stackalloc void*[1];
             *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(appId);
-            System.IntPtr il2cppMethodInfoPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncInitialize_Public_Request_1_PlatformInitialize_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncInitialize_Public_Request_1_PlatformInitialize_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Request<Oculus.Platform.Models.PlatformInitialize> result;
             // Wrapping a zero pointer would give a request object around nothing, so zero maps to
             // null.
-            if (il2cppMethodInfoPointer == IntPtr.Zero)
+            if (returnValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Request<Oculus.Platform.Models.PlatformInitialize>(il2cppMethodInfoPointer);
+                result = new Request<Oculus.Platform.Models.PlatformInitialize>(returnValue);
             }
             return result;
         }
@@ -86,10 +86,10 @@ namespace Oculus.Platform
         [CallerCount(3338)]
         public unsafe WindowsPlatform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WindowsPlatform>.NativeClassPtr))
         {
-            System.IntPtr value = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             void** param = null;
-            System.IntPtr il2cppMethodInfoPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static WindowsPlatform()
         {
