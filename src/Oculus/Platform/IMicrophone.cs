@@ -30,5 +30,5 @@ IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr exc = IntPtr.Zero;IntPtr ret = 
 [CallerCount(0)] public unsafe Il2CppStructArray<float> Update() {
 // A zero pointer from native code becomes null. A caller must check for null before reading the
 // returned samples.
-IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr exc = IntPtr.Zero;IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_ArrayOf_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc);var ret2 = ret == IntPtr.Zero ? null : new Il2CppStructArray<float>(ret);return ret2;}}
+IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr exc = IntPtr.Zero;IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_ArrayOf_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc);return ret == IntPtr.Zero ? null : new Il2CppStructArray<float>(ret);}}
 }

@@ -24,7 +24,6 @@ namespace Oculus.Platform
             // Any native exception reported through ptr is rethrown here, before the return value
             // is used.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr3 = intPtr2;
             global::Oculus.Platform.Request<global::Oculus.Platform.Models.AssetDetails> result;
             // A zero native result becomes null, not a wrapper around a null pointer.
             if (intPtr2 == IntPtr.Zero)
@@ -33,7 +32,7 @@ namespace Oculus.Platform
             }
             else
             {
-                result = new global::Oculus.Platform.Request<global::Oculus.Platform.Models.AssetDetails>(intPtr3);
+                result = new global::Oculus.Platform.Request<global::Oculus.Platform.Models.AssetDetails>(intPtr2);
             }
             return result;
         }
@@ -48,7 +47,6 @@ namespace Oculus.Platform
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(tag);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LanguagePack.NativeMethodInfoPtr_SetCurrent_Public_Static_Request_1_AssetFileDownloadResult_String_0, IntPtr.Zero, (void**)intPtr, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr3 = intPtr2;
             global::Oculus.Platform.Request<global::Oculus.Platform.Models.AssetFileDownloadResult> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -56,7 +54,7 @@ namespace Oculus.Platform
             }
             else
             {
-                result = new global::Oculus.Platform.Request<global::Oculus.Platform.Models.AssetFileDownloadResult>(intPtr3);
+                result = new global::Oculus.Platform.Request<global::Oculus.Platform.Models.AssetFileDownloadResult>(intPtr2);
             }
             return result;
         }

@@ -15,8 +15,7 @@ namespace Oculus.Platform
 
     public CloudStorageConflictMetadata GetCloudStorageConflictMetadata()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageConflictMetadata);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageConflictMetadata);
     }
   }
 }

@@ -14,8 +14,7 @@ namespace Oculus.Platform
     /// </summary>
     public CloudStorageData GetCloudStorageData()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageData);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageData);
     }
   }
 }

@@ -12,8 +12,7 @@ namespace Oculus.Platform
     public CloudStorageMetadataList GetCloudStorageMetadataList()
     {
       // The native getter must match the list type, or the handle is read as the wrong payload.
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageMetadataList);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageMetadataList);
     }
   }
 }

@@ -15,8 +15,7 @@ namespace Oculus.Platform
 
     public CloudStorageMetadata GetCloudStorageMetadata()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageMetadata);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageMetadata);
     }
   }
 }

@@ -14,8 +14,7 @@ namespace Oculus.Platform
     /// </summary>
     public CloudStorageUpdateResponse GetCloudStorageUpdateResponse()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageUpdateResponse);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetCloudStorageUpdateResponse);
     }
   }
 }

@@ -14,8 +14,7 @@ namespace Oculus.Platform
 
     public DestinationList GetDestinationList()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetDestinationList);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetDestinationList);
     }
   }
 }

@@ -14,8 +14,7 @@ namespace Oculus.Platform
     /// </summary>
     public InstalledApplicationList GetInstalledApplicationList()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetInstalledApplicationList);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetInstalledApplicationList);
     }
   }
 }

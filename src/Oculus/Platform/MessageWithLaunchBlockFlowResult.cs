@@ -14,8 +14,7 @@ namespace Oculus.Platform
     /// </summary>
     public LaunchBlockFlowResult GetLaunchBlockFlowResult()
     {
-      var result = this.GetDataUsingFunc(CAPI.selderex_Message_GetLaunchBlockFlowResult);
-      return result;
+      return this.GetDataUsingFunc(CAPI.selderex_Message_GetLaunchBlockFlowResult);
     }
   }
 }

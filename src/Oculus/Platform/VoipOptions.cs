@@ -77,8 +77,7 @@ namespace Oculus.Platform
 			{
 				// The offset comes from the runtime, so this reads the field in place without a
 				// native call.
-				IntPtr result = *(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VoipOptions.NativeFieldInfoPtr_Handle));
-				return result;
+				return *(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VoipOptions.NativeFieldInfoPtr_Handle));
 			}
 			set
 			{
