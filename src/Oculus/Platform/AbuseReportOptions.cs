@@ -59,10 +59,10 @@ public class AbuseReportOptions : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(options);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(AbuseReportOptions.NativeMethodInfoPtr_op_Explicit_Public_Static_IntPtr_AbuseReportOptions_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AbuseReportOptions.NativeMethodInfoPtr_op_Explicit_Public_Static_IntPtr_AbuseReportOptions_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native operator returns a boxed IntPtr, so the value is unboxed before returning.
-		return *(IntPtr*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(IntPtr*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

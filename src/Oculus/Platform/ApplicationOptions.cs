@@ -28,8 +28,8 @@ namespace Oculus.Platform
             {
                 // The field offset is resolved at runtime from the native class layout; the handle
                 // is read in place from the object's memory, not from a managed copy.
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
-                return *(IntPtr*)(void*)num;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
+                return *(IntPtr*)(void*)fieldAddress;
             }
             set
             {

@@ -39,15 +39,15 @@ return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2Cp
 /// is queried again on every access.
 /// </summary>
 public unsafe System.IntPtr Handle { get {
-IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-IntPtr num = intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle);
-return *(IntPtr*) (void*) num;
+IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+IntPtr fieldAddress = objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle);
+return *(IntPtr*) (void*) fieldAddress;
 } set {
 // The setter writes straight into native memory and calls no game code, so the native class never
 // sees the change.
-IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-IntPtr num = intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle);
-*(IntPtr*) (void*) num = value;
+IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+IntPtr fieldAddress = objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle);
+*(IntPtr*) (void*) fieldAddress = value;
 }}
 /// <summary>
 /// this(...) allocates the native object first, so there is a pointer to pass when the native

@@ -26,14 +26,14 @@ namespace Oculus.Platform
             [CallerCount(1)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
-                System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr value = default(System.IntPtr);
-                void** ptr2 = stackalloc void*[1];
-                *(IntPtr*)(ptr2 + 0) = IL2CPP.Il2CppObjectBaseToPtr(result);
+                void** args = stackalloc void*[1];
+                *(IntPtr*)(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // The method is resolved against this object's own class, so an override in the
                 // native delegate type runs instead of the base EndInvoke. A native exception
                 // lands in value and is rethrown as a managed one on the next line.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), ptr, ptr2, ref value);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), thisPtr, args, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
