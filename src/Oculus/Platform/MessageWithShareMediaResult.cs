@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithShareMediaResult(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the ShareMediaResult from a message
-    public override ShareMediaResult GetShareMediaResult() { return Data as ShareMediaResult; }
+    public override ShareMediaResult GetShareMediaResult() { return Data; }
   }
 }

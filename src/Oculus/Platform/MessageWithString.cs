@@ -12,6 +12,6 @@ namespace Oculus.Platform
     public MessageWithString(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the string from a message
-    public override string GetString() { return Data as string; }
+    public override string GetString() { return Data; }
   }
 }

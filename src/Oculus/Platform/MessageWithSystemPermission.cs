@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithSystemPermission(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the SystemPermission from a message
-    public override SystemPermission GetSystemPermission() { return Data as SystemPermission; }
+    public override SystemPermission GetSystemPermission() { return Data; }
   }
 }

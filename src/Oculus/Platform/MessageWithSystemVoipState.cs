@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithSystemVoipState(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the SystemVoipState from a message
-    public override SystemVoipState GetSystemVoipState() { return Data as SystemVoipState; }
+    public override SystemVoipState GetSystemVoipState() { return Data; }
   }
 }

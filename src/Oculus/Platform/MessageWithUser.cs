@@ -12,6 +12,6 @@ namespace Oculus.Platform
     public MessageWithUser(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the User from a message
-    public override User GetUser() { return Data as User; }
+    public override User GetUser() { return Data; }
   }
 }

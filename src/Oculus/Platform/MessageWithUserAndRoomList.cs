@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithUserAndRoomList(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the UserAndRoomList from a message
-    public override UserAndRoomList GetUserAndRoomList() { return Data as UserAndRoomList; }
+    public override UserAndRoomList GetUserAndRoomList() { return Data; }
   }
 }

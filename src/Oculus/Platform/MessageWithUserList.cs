@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithUserList(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the UserList from a message
-    public override UserList GetUserList() { return Data as UserList; }
+    public override UserList GetUserList() { return Data; }
   }
 }

@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithUserProof(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the UserProof from a message
-    public override UserProof GetUserProof() { return Data as UserProof; }
+    public override UserProof GetUserProof() { return Data; }
   }
 }

@@ -13,6 +13,6 @@ namespace Oculus.Platform
     public MessageWithUserReportID(IntPtr cMessage) : base(cMessage) { }
 
     /// Retrieves the UserReportID from a message
-    public override UserReportID GetUserReportID() { return Data as UserReportID; }
+    public override UserReportID GetUserReportID() { return Data; }
   }
 }
