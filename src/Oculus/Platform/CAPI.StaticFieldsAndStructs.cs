@@ -153,7 +153,7 @@ namespace Oculus.Platform
                 // into the field. Later changes to the managed string do not reach native memory.
                 set
                 {
-                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_key_))) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_key_))) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -187,7 +187,7 @@ namespace Oculus.Platform
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_stringValue_))) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexKeyValuePair.NativeFieldInfoPtr_stringValue_))) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -316,7 +316,7 @@ namespace Oculus.Platform
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_key_))) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.selderexMatchmakingCriterion.NativeFieldInfoPtr_key_))) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -504,7 +504,7 @@ namespace Oculus.Platform
                 // previous pointer in the field.
                 set
                 {
-                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_email))) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_email))) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -519,7 +519,7 @@ namespace Oculus.Platform
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_password))) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_password))) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -552,7 +552,7 @@ namespace Oculus.Platform
                 // new runtime string whose pointer is stored.
                 set
                 {
-                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_uriPrefixOverride))) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)((IntPtr)(void *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAPI.OculusInitParams.NativeFieldInfoPtr_uriPrefixOverride))) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
         }

@@ -22,14 +22,14 @@ namespace Oculus.Platform
         {
             get
             {
-                IntPtr result = (IntPtr)((byte*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserOptions.NativeFieldInfoPtr_Handle)));
+                IntPtr result = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserOptions.NativeFieldInfoPtr_Handle)));
                 // Dereferences the object base plus the IL2CPP field offset; the offset comes from
                 // the native class, so the layout must match the loaded assembly.
                 return *(IntPtr*)((void*)result);
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserOptions.NativeFieldInfoPtr_Handle))) = value;
+                *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserOptions.NativeFieldInfoPtr_Handle))) = value;
             }
         }
 
