@@ -58,18 +58,16 @@ namespace Oculus.Platform.Models
     {
       get
       {
-        IntPtr zero = IntPtr.Zero;
         // The field address is the native object's base pointer plus the field's offset. The read
         // then takes the value straight from runtime memory, with no managed copy kept.
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ConnectionId);
-        return *(long*)(void*)zero;
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ConnectionId);
+        return *(long*)fieldAddress;
       }
 
       set
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ConnectionId);
-        *(long*)(void*)zero = value;
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ConnectionId);
+        *(long*)fieldAddress = value;
       }
     }
 
@@ -78,18 +76,16 @@ namespace Oculus.Platform.Models
     {
       get
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_DisconnectReason);
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_DisconnectReason);
         // This reads the enum by raw pointer, so NetSyncDisconnectReason must have the same
         // underlying size as the native field.
-        return *(NetSyncDisconnectReason*)(void*)zero;
+        return *(NetSyncDisconnectReason*)fieldAddress;
       }
 
       set
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_DisconnectReason);
-        *(NetSyncDisconnectReason*)(void*)zero = value;
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_DisconnectReason);
+        *(NetSyncDisconnectReason*)fieldAddress = value;
       }
     }
 
@@ -97,16 +93,14 @@ namespace Oculus.Platform.Models
     {
       get
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_SessionId);
-        return *(ulong*)(void*)zero;
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_SessionId);
+        return *(ulong*)fieldAddress;
       }
 
       set
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_SessionId);
-        *(ulong*)(void*)zero = value;
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_SessionId);
+        *(ulong*)fieldAddress = value;
       }
     }
 
@@ -114,18 +108,16 @@ namespace Oculus.Platform.Models
     {
       get
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_Status);
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_Status);
         // As with DisconnectReason, NetSyncConnectionStatus must match the native field's width,
         // or neighbouring bytes are read or overwritten.
-        return *(NetSyncConnectionStatus*)(void*)zero;
+        return *(NetSyncConnectionStatus*)fieldAddress;
       }
 
       set
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_Status);
-        *(NetSyncConnectionStatus*)(void*)zero = value;
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_Status);
+        *(NetSyncConnectionStatus*)fieldAddress = value;
       }
     }
 
@@ -134,20 +126,18 @@ namespace Oculus.Platform.Models
     {
       get
       {
-        IntPtr zero = IntPtr.Zero;
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ZoneId);
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ZoneId);
         // The field holds a pointer to a native string, and each get converts it into a new
         // managed string.
-        return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)zero);
+        return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
       }
 
       set
       {
-        IntPtr zero = IntPtr.Zero;
         // The setter turns the value into a native string and stores that string's pointer in the
         // field.
-        zero = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ZoneId);
-        *(IntPtr*)(void*)zero = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+        IntPtr fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NetSyncConnection.NativeFieldInfoPtr_ZoneId);
+        *(IntPtr*)fieldAddress = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
       }
     }
   }
