@@ -18,7 +18,7 @@ namespace Oculus.Platform.Models
         /// <summary>
         /// Wraps an existing native object pointer rather than creating one.
         /// </summary>
-        public Leaderboard(IntPtr obj0) : base(obj0) {}
+        public Leaderboard(IntPtr pointer) : base(pointer) {}
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType { get => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Leaderboard>.NativeClassPtr));}
         

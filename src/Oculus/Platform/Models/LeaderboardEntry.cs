@@ -13,7 +13,7 @@ namespace Oculus.Platform.Models
         /// Only wraps an existing native pointer and allocates nothing. The pointer must refer to a
         /// LeaderboardEntry object.
         /// </summary>
-        public LeaderboardEntry(IntPtr obj0) : base(obj0) { }
+        public LeaderboardEntry(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

@@ -12,7 +12,7 @@ namespace Oculus.Platform.Models
         /// Wraps an existing native pointer without allocating. The pointer must refer to a
         /// LinkedAccount object.
         /// </summary>
-        public LinkedAccount(IntPtr obj0) : base(obj0) { }
+        public LinkedAccount(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

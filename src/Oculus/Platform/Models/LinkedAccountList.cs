@@ -8,7 +8,7 @@ namespace Oculus.Platform.Models
     /// </summary>
     public class LinkedAccountList : DeserializableList<Oculus.Platform.Models.LinkedAccount>
     {
-        public LinkedAccountList(IntPtr obj0) : base(obj0) { }
+        public LinkedAccountList(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

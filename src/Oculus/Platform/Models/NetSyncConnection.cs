@@ -49,7 +49,7 @@ namespace Oculus.Platform.Models
     /// <summary>
     /// Wraps an existing native object at the given pointer; it does not allocate one.
     /// </summary>
-    public NetSyncConnection(IntPtr a) : base(a)
+    public NetSyncConnection(IntPtr pointer) : base(pointer)
     {
 
     }

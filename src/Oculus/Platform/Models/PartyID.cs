@@ -23,7 +23,7 @@ namespace Oculus.Platform.Models
     /// <summary>
     /// Wraps an existing native object; the pointer goes to the base unchanged.
     /// </summary>
-    public PartyID(IntPtr a) : base(a)
+    public PartyID(IntPtr pointer) : base(pointer)
     {
     }
   }

@@ -23,7 +23,7 @@ namespace Oculus.Platform.Models
     /// <summary>
     /// Wraps the native object at this pointer; Id reads its field there.
     /// </summary>
-    public Pid(IntPtr a) : base(a)
+    public Pid(IntPtr pointer) : base(pointer)
     {
     }
   }

@@ -14,7 +14,7 @@ namespace Oculus.Platform.Models
     /// <summary>
     /// The native pointer goes straight to the base; no elements are read here.
     /// </summary>
-    public PidList(IntPtr a) : base(a)
+    public PidList(IntPtr pointer) : base(pointer)
     {
     }
   }

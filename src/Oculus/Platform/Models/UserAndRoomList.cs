@@ -17,7 +17,7 @@ namespace Oculus.Platform.Models {
         /// <summary>
         /// Takes an existing native pointer rather than allocating a native object.
         /// </summary>
-        public UserAndRoomList(System.IntPtr a) : base (a)
+        public UserAndRoomList(System.IntPtr pointer) : base (pointer)
          { }
     }
 }

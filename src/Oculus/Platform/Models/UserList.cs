@@ -15,7 +15,7 @@ namespace Oculus.Platform.Models
         /// <summary>
         /// Wraps an existing native object pointer without creating one.
         /// </summary>
-        public UserList (System.IntPtr a) : base(a) {
+        public UserList (System.IntPtr pointer) : base(pointer) {
         }
     }
 }

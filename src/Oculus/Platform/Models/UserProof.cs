@@ -26,7 +26,7 @@ namespace Oculus.Platform.Models {
         public unsafe string Value { get { return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged (*(IntPtr*)(
             (UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Value)))); } set { *(IntPtr*)(
             (UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Value))) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp (value); } }
-        public UserProof(IntPtr a) : base (a)
+        public UserProof(IntPtr pointer) : base (pointer)
          { }
     }
 }
