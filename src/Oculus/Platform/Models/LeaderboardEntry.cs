@@ -32,16 +32,16 @@ namespace Oculus.Platform.Models
             {
                 // The field address is the object pointer plus the runtime field offset. For
                 // example, an object at 0x1000 with offset 0x18 gives 0x1018.
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtraData);
-                var __result = *(IntPtr*)objectPointer;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtraData);
+                var arrayPointer = *(IntPtr*)fieldAddress;
                 // A zero pointer becomes null. Otherwise each read builds a new wrapper, so
                 // compare wrappers by Pointer, not by reference.
-                return __result == IntPtr.Zero ? null : new Il2CppStructArray<byte>(__result);
+                return arrayPointer == IntPtr.Zero ? null : new Il2CppStructArray<byte>(arrayPointer);
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtraData);
-                *(IntPtr*)objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtraData);
+                *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         
@@ -51,14 +51,14 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rank);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rank);
                 // Reads exactly four bytes, so the native field must be a 32-bit int.
-                return *(int*) objectPointer;
+                return *(int*) fieldAddress;
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rank);
-                *(int*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rank);
+                *(int*) fieldAddress = value;
             }
         }
         
@@ -68,14 +68,14 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
                 // Score is eight bytes wide. Narrowing it to int loses values above int.MaxValue.
-                return *(long*) objectPointer;
+                return *(long*) fieldAddress;
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
-                *(long*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
+                *(long*) fieldAddress = value;
             }
         }
         
@@ -85,15 +85,15 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp);
                 // The DateTime is copied out by value, so changing the copy leaves the entry
                 // untouched.
-                return *(Il2CppSystem.DateTime*) objectPointer;
+                return *(Il2CppSystem.DateTime*) fieldAddress;
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp);
-                *(Il2CppSystem.DateTime*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp);
+                *(Il2CppSystem.DateTime*) fieldAddress = value;
             }
         }
         
@@ -103,15 +103,15 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_User);
-                var __result = *(IntPtr*)objectPointer;
-                return __result == IntPtr.Zero ? null : new User(__result);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_User);
+                var userPointer = *(IntPtr*)fieldAddress;
+                return userPointer == IntPtr.Zero ? null : new User(userPointer);
             }
             // Assigning null stores a zero pointer, which the getter reads back as null.
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_User);
-                *(IntPtr*)objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_User);
+                *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         

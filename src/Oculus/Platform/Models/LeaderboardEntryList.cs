@@ -28,13 +28,13 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalCount);
-                return *(ulong*) objectPointer;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalCount);
+                return *(ulong*) fieldAddress;
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalCount);
-                *(ulong*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalCount);
+                *(ulong*) fieldAddress = value;
             }
         }
         

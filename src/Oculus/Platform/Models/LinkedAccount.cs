@@ -29,15 +29,15 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccessToken);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccessToken);
                 // Builds a new managed string from the native one on every read.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)objectPointer);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             // Allocates a new native string on each write and stores its pointer in the field.
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccessToken);
-                *(IntPtr*)objectPointer = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccessToken);
+                *(IntPtr*)fieldAddress = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         
@@ -47,15 +47,15 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServiceProvider);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServiceProvider);
                 // Reads the enum at the width of its underlying type, which must match the native
                 // field's width.
-                return *(Oculus.Platform.ServiceProvider*) objectPointer;
+                return *(Oculus.Platform.ServiceProvider*) fieldAddress;
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServiceProvider);
-                *(Oculus.Platform.ServiceProvider*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServiceProvider);
+                *(Oculus.Platform.ServiceProvider*) fieldAddress = value;
             }
         }
         
@@ -65,13 +65,13 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)objectPointer);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId);
-                *(IntPtr*)objectPointer = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId);
+                *(IntPtr*)fieldAddress = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         

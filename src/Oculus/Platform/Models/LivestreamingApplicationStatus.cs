@@ -25,16 +25,16 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingEnabled);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingEnabled);
                 // Reads and writes a single byte, so the native field must be a one-byte bool.
-                return *(bool*) objectPointer;
+                return *(bool*) fieldAddress;
             }
             // Writes straight into the native object, so game code reading the flag sees the new
             // value.
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingEnabled);
-                *(bool*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingEnabled);
+                *(bool*) fieldAddress = value;
             }
         }
         

@@ -25,16 +25,16 @@ namespace Oculus.Platform.Models
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingResult);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingResult);
                 // Reads at the width of LivestreamingStartStatus's underlying type. That width
                 // must match the native field, or neighbouring bytes are read.
-                return *(Oculus.Platform.Models.LivestreamingStartStatus*) objectPointer;
+                return *(Oculus.Platform.Models.LivestreamingStartStatus*) fieldAddress;
             }
             // Stores the raw enum value, so a value with no named member is written as it is.
             set
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingResult);
-                *(Oculus.Platform.Models.LivestreamingStartStatus*) objectPointer = value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StreamingResult);
+                *(Oculus.Platform.Models.LivestreamingStartStatus*) fieldAddress = value;
             }
         }
         
