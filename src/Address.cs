@@ -1,7 +1,7 @@
 /// <summary>
 /// Three readonly strings; any of them stays null if never assigned.
 /// </summary>
-public class Address2
+public class Address
 {
 	public readonly string Street; // 0x10
 	public readonly string City; // 0x18
