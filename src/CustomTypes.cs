@@ -85,7 +85,7 @@ public enum NetSyncConnectionStatus
   Connected
 }
 
-public enum Message
+public enum AudioFormat
 {
   [Description("Unknown")]
   Unknown,
