@@ -95,7 +95,7 @@ public enum AudioFormat
   Mono
 }
 
-public class Product
+public class ImageFormat
 {
   public readonly int Width;
 
