@@ -12,7 +12,7 @@ namespace Oculus.Platform
         /// This wraps an existing native object at the given address. It does not allocate
         /// anything, so the pointer must refer to a live object of this class.
         /// </summary>
-        public CAPI(IntPtr a) : base(a)
+        public CAPI(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -119,7 +119,7 @@ namespace Oculus.Platform
                 CAPI.selderexKeyValuePair.NativeMethodInfoPtr_Method_Public_Void_String_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CAPI.selderexKeyValuePair>.NativeClassPtr, 100665082);
             }
 
-            public selderexKeyValuePair(IntPtr a) : base(a)
+            public selderexKeyValuePair(IntPtr pointer) : base(pointer)
             {
             }
 
@@ -292,7 +292,7 @@ namespace Oculus.Platform
             /// <summary>
             /// This wraps an existing native criterion at the given address and does not copy it.
             /// </summary>
-            public selderexMatchmakingCriterion(IntPtr a) : base(a)
+            public selderexMatchmakingCriterion(IntPtr pointer) : base(pointer)
             {
             }
 
@@ -459,7 +459,7 @@ namespace Oculus.Platform
             /// This wraps an existing native parameter block. Its fields are read and written in
             /// place at that address.
             /// </summary>
-            public OculusInitParams(IntPtr a) : base(a)
+            public OculusInitParams(IntPtr pointer) : base(pointer)
             {
             }
 

@@ -27,7 +27,7 @@ namespace Oculus.Platform
             CloudStorage2.NativeMethodInfoPtr_GetUserDirectoryPath_Public_Static_Request_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CloudStorage2>.NativeClassPtr, 100664824);
         }
 
-        public CloudStorage2(IntPtr a) : base(a) { }
+        public CloudStorage2(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

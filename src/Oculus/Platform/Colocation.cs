@@ -16,7 +16,7 @@ namespace Oculus.Platform
         /// <summary>
         /// Wraps an existing native object; the pointer is handed to the base.
         /// </summary>
-        public Colocation(IntPtr a) : base(a) { }
+        public Colocation(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

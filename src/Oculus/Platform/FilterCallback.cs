@@ -23,7 +23,7 @@ public static unsafe implicit operator CAPI.FilterCallback(System.Action<Il2CppS
 // The nested type lookup must run first, because every method lookup by token is resolved against
 // this class pointer.
 Il2CppClassPointerStore<CAPI.FilterCallback>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CAPI>.NativeClassPtr, "FilterCallback");NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CAPI.FilterCallback>.NativeClassPtr, 100665084);NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ArrayOf_Int16_UIntPtr_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CAPI.FilterCallback>.NativeClassPtr, 100665085);NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ArrayOf_Int16_UIntPtr_Int32_Int32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CAPI.FilterCallback>.NativeClassPtr, 100665086);NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CAPI.FilterCallback>.NativeClassPtr, 100665087); }
-public FilterCallback(IntPtr obj0) : base(obj0) {}
+public FilterCallback(IntPtr pointer) : base(pointer) {}
 [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 public static Il2CppSystem.Type Il2CppType {
 get {

@@ -16,7 +16,7 @@ namespace Oculus.Platform
         /// <summary>
         /// Only wraps a native object that already exists; creates none.
         /// </summary>
-        public GraphAPI(IntPtr a) : base(a) { }
+        public GraphAPI(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

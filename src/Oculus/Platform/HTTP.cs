@@ -15,7 +15,7 @@ namespace Oculus.Platform
         /// <summary>
         /// Wraps an existing native object by its pointer.
         /// </summary>
-        public HTTP(IntPtr a) : base(a) { }
+        public HTTP(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

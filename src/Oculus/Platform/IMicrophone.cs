@@ -16,7 +16,7 @@ internal static readonly IntPtr NativeMethodInfoPtr_Update_Public_Abstract_Virtu
 static IMicrophone() {
 // Unlike ChallengeOptions, no class init is forced here. Only method pointers are resolved.
 Il2CppClassPointerStore<IMicrophone>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Oculus.Platform.dll", "Oculus.Platform", "IMicrophone");NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMicrophone>.NativeClassPtr, 100664343);NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMicrophone>.NativeClassPtr, 100664344);NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_ArrayOf_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMicrophone>.NativeClassPtr, 100664345); }
-public IMicrophone(IntPtr obj0) : base(obj0) {}
+public IMicrophone(IntPtr pointer) : base(pointer) {}
 [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 public static Il2CppSystem.Type Il2CppType {
 get {

@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAbuseReportRecording : Message<AbuseReportRecording>
   {
-    public MessageWithAbuseReportRecording(IntPtr c) : base(c)
+    public MessageWithAbuseReportRecording(IntPtr c_message) : base(c_message)
     {
     }
 

@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAchievementDefinitions : Message<AchievementDefinitionList>
   {
-    public MessageWithAchievementDefinitions(IntPtr c) : base(c)
+    public MessageWithAchievementDefinitions(IntPtr c_message) : base(c_message)
     {
     }
 

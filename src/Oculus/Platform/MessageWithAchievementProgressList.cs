@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAchievementProgressList : Message<AchievementProgressList>
   {
-    public MessageWithAchievementProgressList(IntPtr c) : base(c)
+    public MessageWithAchievementProgressList(IntPtr c_message) : base(c_message)
     {
     }
 

@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAchievementUpdate : Message<AchievementUpdate>
   {
-    public MessageWithAchievementUpdate(IntPtr c) : base(c)
+    public MessageWithAchievementUpdate(IntPtr c_message) : base(c_message)
     {
     }
 

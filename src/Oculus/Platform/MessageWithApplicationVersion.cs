@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithApplicationVersion : Message<ApplicationVersion>
   {
-    public MessageWithApplicationVersion(IntPtr c) : base(c)
+    public MessageWithApplicationVersion(IntPtr c_message) : base(c_message)
     {
     }
 

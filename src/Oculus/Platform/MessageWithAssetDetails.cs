@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAssetDetails : Message<AssetDetails>
   {
-    public MessageWithAssetDetails(IntPtr c) : base(c)
+    public MessageWithAssetDetails(IntPtr c_message) : base(c_message)
     {
     }
 

@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAssetDetailsList : Message<AssetDetailsList>
   {
-    public MessageWithAssetDetailsList(IntPtr c) : base(c)
+    public MessageWithAssetDetailsList(IntPtr c_message) : base(c_message)
     {
     }
 

@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAssetFileDeleteResult : Message<AssetFileDeleteResult>
   {
-    public MessageWithAssetFileDeleteResult(IntPtr c) : base(c)
+    public MessageWithAssetFileDeleteResult(IntPtr c_message) : base(c_message)
     {
     }
 

@@ -6,7 +6,7 @@ namespace Oculus.Platform
 {
   public class MessageWithAssetFileDownloadCancelResult : Message<AssetFileDownloadCancelResult>
   {
-    public MessageWithAssetFileDownloadCancelResult(IntPtr c) : base(c)
+    public MessageWithAssetFileDownloadCancelResult(IntPtr c_message) : base(c_message)
     {
     }
 

@@ -45,7 +45,7 @@ namespace Oculus.Platform {
   /// Wraps an existing native object by pointer and allocates nothing natively. The pointer must
   /// refer to an instance of this native class, because the getter dispatches through its vtable.
   /// </summary>
-  public MessageWithLaunchFriendRequestFlowResult(IntPtr obj0) : base(obj0) {
+  public MessageWithLaunchFriendRequestFlowResult(IntPtr c_message) : base(c_message) {
   }
 
   /// <summary>
@@ -89,7 +89,7 @@ namespace Oculus.Platform {
    Oculus.Platform.MessageWithLaunchReportFlowResult.NativeMethodInfoPtr_GetDataFromMessage_Protected_Virtual_LaunchReportFlowResult_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Oculus.Platform.MessageWithLaunchReportFlowResult>.NativeClassPtr, 100664529);
   }
 
-  public MessageWithLaunchReportFlowResult(IntPtr obj0) : base(obj0) {
+  public MessageWithLaunchReportFlowResult(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -125,7 +125,7 @@ namespace Oculus.Platform {
    Oculus.Platform.MessageWithLaunchUnblockFlowResult.NativeMethodInfoPtr_GetDataFromMessage_Protected_Virtual_LaunchUnblockFlowResult_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Oculus.Platform.MessageWithLaunchUnblockFlowResult>.NativeClassPtr, 100664532);
   }
 
-  public MessageWithLaunchUnblockFlowResult(IntPtr obj0) : base(obj0) {
+  public MessageWithLaunchUnblockFlowResult(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -163,7 +163,7 @@ namespace Oculus.Platform {
    Oculus.Platform.MessageWithLeaderboardEntryList.NativeMethodInfoPtr_GetDataFromMessage_Protected_Virtual_LeaderboardEntryList_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Oculus.Platform.MessageWithLeaderboardEntryList>.NativeClassPtr, 100664535);
   }
 
-  public MessageWithLeaderboardEntryList(IntPtr obj0) : base(obj0) {
+  public MessageWithLeaderboardEntryList(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -199,7 +199,7 @@ namespace Oculus.Platform {
    Oculus.Platform.MessageWithLinkedAccountList.NativeMethodInfoPtr_GetDataFromMessage_Protected_Virtual_LinkedAccountList_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Oculus.Platform.MessageWithLinkedAccountList>.NativeClassPtr, 100664538);
   }
 
-  public MessageWithLinkedAccountList(IntPtr obj0) : base(obj0) {
+  public MessageWithLinkedAccountList(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -235,7 +235,7 @@ namespace Oculus.Platform {
    Oculus.Platform.MessageWithLivestreamingApplicationStatus.NativeMethodInfoPtr_GetDataFromMessage_Protected_Virtual_LivestreamingApplicationStatus_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Oculus.Platform.MessageWithLivestreamingApplicationStatus>.NativeClassPtr, 100664541);
   }
 
-  public MessageWithLivestreamingApplicationStatus(IntPtr obj0) : base(obj0) {
+  public MessageWithLivestreamingApplicationStatus(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -272,7 +272,7 @@ namespace Oculus.Platform {
    Oculus.Platform.MessageWithLivestreamingStartResult.NativeMethodInfoPtr_GetDataFromMessage_Protected_Virtual_LivestreamingStartResult_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Oculus.Platform.MessageWithLivestreamingStartResult>.NativeClassPtr, 100664544);
   }
 
-  public MessageWithLivestreamingStartResult(IntPtr obj0) : base(obj0) {
+  public MessageWithLivestreamingStartResult(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -312,7 +312,7 @@ namespace Oculus.Platform {
   /// Takes ownership of nothing. It only records the native pointer through the base Message
   /// wrapper.
   /// </summary>
-  public MessageWithLivestreamingStatus(IntPtr obj0) : base(obj0) {
+  public MessageWithLivestreamingStatus(IntPtr c_message) : base(c_message) {
   }
 
   [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -52,7 +52,7 @@ namespace Oculus.Platform
         /// Wraps an object that already exists in the game runtime, identified by its pointer. It
         /// does not create a new one.
         /// </summary>
-        public Parties(IntPtr a) : base(a) {
+        public Parties(IntPtr pointer) : base(pointer) {
         }
         #pragma warning disable CS0109
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -114,7 +114,7 @@ namespace Oculus.Platform
             NativeMethodInfoPtr_Set_Public_Static_Request_RichPresenceOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RichPresence>.NativeClassPtr, 100664849);
             NativeMethodInfoPtr_GetNextDestinationListPage_Public_Static_Request_1_DestinationList_DestinationList_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RichPresence>.NativeClassPtr, 100664850);
         }
-        public RichPresence(IntPtr a) : base(a) {
+        public RichPresence(IntPtr pointer) : base(pointer) {
         }
         #pragma warning disable CS0109
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
